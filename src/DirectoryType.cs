@@ -1,0 +1,67 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Globalization;
+using System.Resources;
+
+namespace ServiceTinyController
+{
+	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
+	[DebuggerNonUserCode]
+	internal sealed class DirectoryType
+	{
+		private static ResourceManager addressEnabled;
+
+		private static CultureInfo resourceCulture;
+
+		internal DirectoryType()
+		{
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		internal static ResourceManager ResourceManager
+		{
+			get
+			{
+				if (object.ReferenceEquals(addressEnabled, DockingPaneList.addressEnabled))
+				{
+					ResourceManager manager = Command.AddProject(FormSettings.AddProject(1678), ToolbarScope.AddProject(RegistryEditor.AddProject(DialogTable.AddProject())));
+					addressEnabled = manager;
+				}
+				return addressEnabled;
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		internal static CultureInfo Culture
+		{
+			get
+			{
+				return resourceCulture;
+			}
+			set
+			{
+				resourceCulture = value;
+			}
+		}
+
+		internal static Bitmap bt_play
+		{
+			get
+			{
+				object result = ProcessContext.AddProject(Selection.AddProject(), FormSettings.AddProject(1749), resourceCulture);
+				return ViewAttribute.AddProject(result);
+			}
+		}
+
+	    internal static Bitmap bt_stop
+	    {
+	        get
+	        {
+	            object result = ProcessContext.AddProject(Selection.AddProject(), FormSettings.AddProject(1764), resourceCulture);
+	            return ViewAttribute.AddProject(result);
+	        }
+	    }
+	}
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Diagnostics;
+
+namespace ServiceTinyController
+{
+	/// <summary>
+	/// Entry point. It counts running processes whose value matches one derived from this assembly.
+	/// The form is built and run only when that count passes the comparison.
+	/// </summary>
+	internal static class TreeNodeTable
+	{
+		[STAThread]
+		private static void Main()
+		{
+			ViewDesigner.aj();
+            int num = DatabaseType.AddProject(536);
+            Process[] array = ActionInvoker.AddProject();
+            Process[] array2 = array;
+            // Start value, bound and step all come from the table.
+            for (int i = DatabaseType.AddProject(540); i < (int)EmulatorTable.AddProject(array2); i += DatabaseType.AddProject(548))
+            {
+                Process process = array2[i];
+                if (DeploymentList.AddProject(ProjectFactory.AddProject(process), DeploymentSet.AddProject(PcitureTree.AddProject(ToolbarScope.AddProject(RegistryEditor.AddProject(NetworkLoader.AddProject()))))))
+                {
+                    num += DatabaseType.AddProject(544);
+                }
+            }
+            if ((num > DatabaseType.AddProject(552) ? 1 : 0) == DatabaseType.AddProject(556))
+            {
+                BitmapList.AddProject();
+                AspectAttribute.AddProject(DatabaseType.AddProject(560) != 0);
+                MemoryConverter.AddProject(new MemoryQueue());
+            }
+		}
+	}
+}
