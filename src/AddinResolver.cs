@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class AddinResolver
+	{
+		internal static void AddProject(Timer timer, EventHandler handler)
+		{
+			timer.Tick += handler;
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using ServiceTinyController.Properties;
+
+namespace ServiceTinyController
+{
+	internal sealed class AspectLayout
+	{
+		internal static Settings AddProject()
+		{
+			return new Settings();
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class BitmapLayout
+	{
+		internal static Timer AddProject(IContainer container)
+		{
+			return new Timer(container);
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using Microsoft.Win32;
+
+namespace ServiceTinyController
+{
+	internal sealed class BookmarkSettings
+	{
+		internal static void AddProject(RegistryKey key, string name, object value)
+		{
+			key.SetValue(name, value);
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System.Reflection;
+using System.Resources;
+
+namespace ServiceTinyController
+{
+	internal sealed class Command
+	{
+		internal static ResourceManager AddProject(string baseName, Assembly assembly)
+		{
+			return new ResourceManager(baseName, assembly);
+		}
+	}
+}

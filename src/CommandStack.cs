@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class CommandStack
+	{
+		internal static void AddProject(NotifyIcon icon, string text)
+		{
+			icon.Text = text;
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class ConditionStream
+	{
+		internal static void AddProject(Control control, Font font)
+		{
+			control.Font = font;
+		}
+	}
+}

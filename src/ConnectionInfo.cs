@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class ConnectionInfo
+	{
+		internal static Cursor AddProject()
+		{
+			return Cursors.WaitCursor;
+		}
+	}
+}

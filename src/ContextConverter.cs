@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class ContextConverter
+	{
+		internal static void AddProject(Form form, EventHandler handler)
+		{
+			form.Load += handler;
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class DeploymentHelper
+	{
+		internal static void AddProject(Control control, int index)
+		{
+			control.TabIndex = index;
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class DirectoryAttribute
+	{
+		internal static void AddProject(ToolStripItem item, Image image)
+		{
+			item.Image = image;
+		}
+	}
+}

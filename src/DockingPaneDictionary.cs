@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class DockingPaneDictionary
+	{
+		internal static void AddProject(Control control, Padding margin)
+		{
+			control.Margin = margin;
+		}
+	}
+}

@@ -1,0 +1,9 @@
+using System.Resources;
+
+namespace ServiceTinyController
+{
+	internal sealed class DockingPaneList
+	{
+		internal static readonly ResourceManager addressEnabled = null;
+	}
+}

@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class EmulatorQueue
+	{
+		internal static void AddProject(NotifyIcon notifyIcon, Icon icon)
+		{
+			notifyIcon.Icon = icon;
+		}
+	}
+}

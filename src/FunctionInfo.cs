@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class FunctionInfo
+	{
+		internal static void AddProject(Timer timer, int interval)
+		{
+			timer.Interval = interval;
+		}
+	}
+}

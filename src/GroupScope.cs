@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class GroupScope
+	{
+		internal static void AddProject(ContainerControl control, SizeF dimensions)
+		{
+			control.AutoScaleDimensions = dimensions;
+		}
+	}
+}

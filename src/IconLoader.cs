@@ -1,0 +1,9 @@
+using System.ComponentModel;
+
+namespace ServiceTinyController
+{
+	internal sealed class IconLoader
+	{
+		internal static readonly IContainer addressEnabled = null;
+	}
+}

@@ -1,0 +1,13 @@
+using System.Configuration;
+using ServiceTinyController.Properties;
+
+namespace ServiceTinyController
+{
+	internal sealed class LineAttribute
+	{
+		internal static Settings AddProject(SettingsBase settings)
+		{
+			return (Settings)settings;
+		}
+	}
+}

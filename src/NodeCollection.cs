@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class NodeCollection
+	{
+		internal static void AddProject(Form form, Size size)
+		{
+			form.ClientSize = size;
+		}
+	}
+}

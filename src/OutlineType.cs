@@ -1,0 +1,12 @@
+using System.Configuration.Install;
+
+namespace ServiceTinyController
+{
+	internal sealed class OutlineType
+	{
+		internal static void AddProject(AssemblyInstaller installer, bool value)
+		{
+			installer.UseNewContext = value;
+		}
+	}
+}

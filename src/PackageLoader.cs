@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class PackageLoader
+	{
+		internal static DialogResult AddProject(string text, string caption)
+		{
+			return MessageBox.Show(text, caption);
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System.Collections;
+using System.Configuration.Install;
+
+namespace ServiceTinyController
+{
+	internal sealed class PackageTree
+	{
+		internal static void AddProject(AssemblyInstaller installer, IDictionary state)
+		{
+			installer.Commit(state);
+		}
+	}
+}

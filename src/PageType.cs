@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class PageType
+	{
+		internal static void AddProject(NotifyIcon icon, ToolTipIcon tipIcon)
+		{
+			icon.BalloonTipIcon = tipIcon;
+		}
+	}
+}

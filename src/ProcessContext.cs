@@ -1,0 +1,13 @@
+using System.Globalization;
+using System.Resources;
+
+namespace ServiceTinyController
+{
+	internal sealed class ProcessContext
+	{
+		internal static object AddProject(ResourceManager manager, string name, CultureInfo culture)
+		{
+			return manager.GetObject(name, culture);
+		}
+	}
+}

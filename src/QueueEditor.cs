@@ -1,0 +1,9 @@
+using System;
+
+namespace ServiceTinyController
+{
+	internal sealed class QueueEditor
+	{
+		internal static readonly EventArgs addressEnabled = EventArgs.Empty;
+	}
+}

@@ -1,0 +1,12 @@
+using Microsoft.Win32;
+
+namespace ServiceTinyController
+{
+	internal sealed class QueueProvider
+	{
+		internal static RegistryKey AddProject(RegistryKey key, string name, bool writable)
+		{
+			return key.OpenSubKey(name, writable);
+		}
+	}
+}

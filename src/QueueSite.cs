@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class QueueSite
+	{
+		internal static void AddProject(Control control, Size size)
+		{
+			control.Size = size;
+		}
+	}
+}

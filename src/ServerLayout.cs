@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class ServerLayout
+	{
+		internal static void AddProject(Control.ControlCollection controls, Control control)
+		{
+			controls.Add(control);
+		}
+	}
+}

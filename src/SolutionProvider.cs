@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class SolutionProvider
+	{
+		internal static void AddProject(Control control, Cursor cursor)
+		{
+			control.Cursor = cursor;
+		}
+	}
+}

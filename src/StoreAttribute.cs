@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class StoreAttribute
+	{
+		internal static DialogResult AddProject(string text)
+		{
+			return MessageBox.Show(text);
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class StubLoader
+	{
+		internal static void AddProject(Form form, Icon icon)
+		{
+			form.Icon = icon;
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class StubResolver
+	{
+		internal static ContextMenuStrip AddProject(IContainer container)
+		{
+			return new ContextMenuStrip(container);
+		}
+	}
+}

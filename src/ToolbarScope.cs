@@ -1,0 +1,13 @@
+using System;
+using System.Reflection;
+
+namespace ServiceTinyController
+{
+	internal sealed class ToolbarScope
+	{
+		internal static Assembly AddProject(Type type)
+		{
+			return type.Assembly;
+		}
+	}
+}

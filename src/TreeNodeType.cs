@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class TreeNodeType
+	{
+		internal static void AddProject()
+		{
+			Application.DoEvents();
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace ServiceTinyController
+{
+	internal sealed class ViewDesigner
+	{
+		internal static void aj()
+		{
+			BuilderEventArgs.AddProject();
+		}
+	}
+}

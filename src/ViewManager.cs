@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class ViewManager
+	{
+		internal static void AddProject(Label label, BorderStyle style)
+		{
+			label.BorderStyle = style;
+		}
+	}
+}

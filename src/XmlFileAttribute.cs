@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class XmlFileAttribute
+	{
+		internal static void AddProject(ToolStripItem item, bool available)
+		{
+			item.Available = available;
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class XmlFileLayout
+	{
+		internal static Control.ControlCollection AddProject(Control control)
+		{
+			return control.Controls;
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class XmlFileList
+	{
+		internal static void AddProject(Control control, Point location)
+		{
+			control.Location = location;
+		}
+	}
+}

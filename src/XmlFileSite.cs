@@ -1,0 +1,13 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace ServiceTinyController
+{
+	internal sealed class XmlFileSite
+	{
+		internal static NotifyIcon AddProject(IContainer container)
+		{
+			return new NotifyIcon(container);
+		}
+	}
+}
