@@ -6,7 +6,7 @@ namespace ServiceTinyController
 	{
 		internal static void AddProject(Form form, bool value)
 		{
-			form.ShowInTaskbar = value;
+			form.Visible = value;
 		}
 	}
 }

@@ -4,9 +4,9 @@ namespace ServiceTinyController
 {
 	internal sealed class XmlFileAttribute
 	{
-		internal static void AddProject(ToolStripItem item, bool available)
+		internal static void AddProject(ToolStripItem item, bool visible)
 		{
-			item.Available = available;
+			item.Visible = visible;
 		}
 	}
 }
