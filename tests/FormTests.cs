@@ -1,28 +1,224 @@
 using System;
+using System.ComponentModel;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace ServiceTinyController.Tests
 {
-	public class FormTests
+	/// <summary>
+	/// Drives the real form through its own items, handlers and events, on the stand-ins. Each test
+	/// removes the service's key and the autostart value that it or the form wrote.
+	/// </summary>
+	public sealed class FormTests : IDisposable
 	{
-		[Fact]
-		public void FormIsBuiltWithItsResources()
+		private const string ServiceKey = @"SYSTEM\CurrentControlSet\Services\TinyService";
+
+		internal const string RunKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
+
+		private readonly MemoryQueue form;
+
+		public FormTests()
 		{
 			ViewDesigner.aj();
-			using (MemoryQueue form = new MemoryQueue())
+			Environment.CurrentDirectory = Path.GetDirectoryName(typeof(StartTests).Assembly.Location);
+			Registry.CurrentUser.CreateSubKey(RunKey).Dispose();
+			Registry.LocalMachine.DeleteSubKeyTree(ServiceKey, false);
+			form = new MemoryQueue();
+			form.Show();
+		}
+
+		public void Dispose()
+		{
+			form.Dispose();
+			Field<IContainer>("components").Dispose();
+			Registry.LocalMachine.DeleteSubKeyTree(ServiceKey, false);
+			using (RegistryKey run = Registry.CurrentUser.OpenSubKey(RunKey, true))
 			{
-				Assert.NotNull(Field<NotifyIcon>(form, "trayIcon").Icon);
-				Assert.NotNull(Field<ToolStripMenuItem>(form, "wrapperCache").Image);
+				run.DeleteValue("TinyService", false);
 			}
 		}
 
-		private static T Field<T>(MemoryQueue form, string name)
+		[Fact]
+		public void FormIsBuiltWithEveryIconAndImage()
+		{
+			Assert.NotNull(form.Icon);
+			foreach (string name in new[] { "trayIcon", "stateIconOn", "stateIconOff" })
+			{
+				Assert.NotNull(Field<NotifyIcon>(name).Icon);
+			}
+			foreach (string name in new[] { "dataPosition", "startItem", "queryAvailable", "wrapperCache", "activeName" })
+			{
+				Assert.NotNull(Field<ToolStripItem>(name).Image);
+			}
+		}
+
+		[Fact]
+		public void LoadWritesAutostartAndOffersInstall()
+		{
+			using (RegistryKey run = Registry.CurrentUser.OpenSubKey(RunKey))
+			{
+				Assert.Equal(Application.ExecutablePath, run.GetValue("TinyService"));
+			}
+			Assert.Same(Field<NotifyIcon>("stateIconOff").Icon, Field<NotifyIcon>("trayIcon").Icon);
+			Assert.True(Field<ToolStripItem>("captionCache").Available);
+		}
+
+		[Fact]
+		public void LoadShowsRunningServiceOn()
+		{
+			SetStatus(4);
+			Call("ExtractPackage", EventArgs.Empty);
+			Assert.Same(Field<NotifyIcon>("stateIconOn").Icon, Field<NotifyIcon>("trayIcon").Icon);
+		}
+
+		[Fact]
+		public void PollFollowsTheState()
+		{
+			SetStatus(4);
+			Poll();
+			Assert.Equal("Running", Field<Label>("statusLabel").Text);
+			Assert.Same(Field<NotifyIcon>("stateIconOn").Icon, Field<NotifyIcon>("trayIcon").Icon);
+			AssertItems(started: true);
+			SetStatus(1);
+			Poll();
+			Assert.Equal("Stopped", Field<Label>("statusLabel").Text);
+			Assert.Same(Field<NotifyIcon>("stateIconOff").Icon, Field<NotifyIcon>("trayIcon").Icon);
+			AssertItems(started: false);
+			Assert.False(Field<ToolStripItem>("captionCache").Available);
+		}
+
+		[Fact]
+		public void PollOfMissingServiceOffersStart()
+		{
+			Poll();
+			AssertItems(started: false);
+		}
+
+		[Fact]
+		public void StartFromMainMenuAndTray()
+		{
+			foreach (string item in new[] { "wrapperCache", "startItem" })
+			{
+				SetStatus(1);
+				Poll();
+				Field<ToolStripItem>(item).PerformClick();
+				Assert.Equal(4, Status());
+			}
+		}
+
+		[Fact]
+		public void StopFromMainMenuAndTray()
+		{
+			foreach (string item in new[] { "activeName", "queryAvailable" })
+			{
+				SetStatus(4);
+				Poll();
+				Field<ToolStripItem>(item).PerformClick();
+				Assert.Equal(1, Status());
+			}
+		}
+
+		[Fact]
+		public void InstallRegistersTheService()
+		{
+			Field<ToolStripItem>("captionCache").PerformClick();
+			Poll();
+			Assert.Equal("Stopped", Field<Label>("statusLabel").Text);
+			Assert.False(Field<ToolStripItem>("captionCache").Available);
+		}
+
+		[Fact]
+		public void DetailsShowTheServiceValues()
+		{
+			using (RegistryKey key = Registry.LocalMachine.CreateSubKey(ServiceKey))
+			{
+				key.SetValue("DisplayName", "Name");
+				key.SetValue("ImagePath", "Path");
+				key.SetValue("Description", "Text");
+			}
+			Call("DeployDrive", EventArgs.Empty);
+			Assert.Equal("Name\nPath\nText\n", Field<Label>("infoLabel").Text);
+		}
+
+		[Fact]
+		public void DetailsOfMissingServiceShowTheError()
+		{
+			Call("DeployDrive", EventArgs.Empty);
+			Assert.StartsWith("Object reference not set", Field<Label>("infoLabel").Text);
+		}
+
+		[Fact]
+		public void TrayClickAndShowItemBringTheWindowBack()
+		{
+			form.Hide();
+			typeof(NotifyIcon).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<NotifyIcon>("trayIcon"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+			Assert.True(form.Visible);
+			form.Hide();
+			Poll();
+			Field<ToolStripItem>("dataPosition").PerformClick();
+			Assert.True(form.Visible);
+		}
+
+		[Fact]
+		public void ClosingHidesToTheTray()
+		{
+			form.Show();
+			form.Close();
+			Assert.False(form.IsDisposed);
+			Assert.False(form.Visible);
+		}
+
+		[Fact]
+		public void ExitHidesTheTrayIconAndCloses()
+		{
+			Field<ToolStripItem>("addressToken").PerformClick();
+			Assert.False(Field<NotifyIcon>("trayIcon").Visible);
+			Assert.True(form.IsDisposed);
+		}
+
+		private void AssertItems(bool started)
+		{
+			Assert.Equal(!started, Field<ToolStripItem>("wrapperCache").Available);
+			Assert.Equal(started, Field<ToolStripItem>("activeName").Available);
+			Assert.Equal(!started, Field<ToolStripItem>("startItem").Enabled);
+			Assert.Equal(started, Field<ToolStripItem>("queryAvailable").Enabled);
+			Assert.Equal(!started, Field<ToolStripItem>("dataPosition").Enabled);
+		}
+
+		private void Poll()
+		{
+			Call("UnregisterPath", EventArgs.Empty);
+		}
+
+		private void Call(string name, EventArgs e)
+		{
+			typeof(MemoryQueue).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e });
+		}
+
+		private T Field<T>(string name)
 		{
 			return (T)typeof(MemoryQueue).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		private static void SetStatus(int status)
+		{
+			using (RegistryKey key = Registry.LocalMachine.CreateSubKey(ServiceKey))
+			{
+				key.SetValue("Status", status);
+			}
+		}
+
+		private static int Status()
+		{
+			using (RegistryKey key = Registry.LocalMachine.OpenSubKey(ServiceKey))
+			{
+				return (int)key.GetValue("Status");
+			}
 		}
 	}
 }
