@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -25,7 +24,7 @@ namespace ServiceTinyController.Tests
 		public FormTests()
 		{
 			ViewDesigner.aj();
-			Environment.CurrentDirectory = Path.GetDirectoryName(typeof(StartTests).Assembly.Location);
+			Environment.CurrentDirectory = Path.GetDirectoryName(typeof(FormTests).Assembly.Location);
 			Registry.CurrentUser.CreateSubKey(RunKey).Dispose();
 			Registry.LocalMachine.DeleteSubKeyTree(ServiceKey, false);
 			form = new MemoryQueue();
@@ -35,7 +34,6 @@ namespace ServiceTinyController.Tests
 		public void Dispose()
 		{
 			form.Dispose();
-			Field<IContainer>("components").Dispose();
 			Registry.LocalMachine.DeleteSubKeyTree(ServiceKey, false);
 			using (RegistryKey run = Registry.CurrentUser.OpenSubKey(RunKey, true))
 			{
