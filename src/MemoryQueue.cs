@@ -83,8 +83,8 @@ namespace ServiceTinyController
             SolutionProvider.AddProject(this, ConnectionInfo.AddProject());
             try
             {
-                // Acts only for one status value. Any other status changes nothing and shows no
-                // balloon.
+                // Acts only for one status value. Any other status only restores the cursor and
+                // shows no balloon.
                 if ((int)WindowType.AddProject(addressEnabled) == DatabaseType.AddProject(0))
                 {
                     try
@@ -103,6 +103,10 @@ namespace ServiceTinyController
                         DialogResult dialogResult = PackageLoader.AddProject(SolutionInvoker.AddProject(e2), FormSettings.AddProject(104));
                         FunctionScope.AddProject(this.trayIcon, DatabaseType.AddProject(12), FormSettings.AddProject(48), FormSettings.AddProject(149), (ToolTipIcon)DatabaseType.AddProject(16));
                     }
+                }
+                else
+                {
+                    SolutionProvider.AddProject(this, EditorSettings.AddProject());
                 }
             }
             catch (Exception e3)
@@ -152,6 +156,7 @@ namespace ServiceTinyController
             // SetValue-style call after it needs.
             RegistryKey registryKey = QueueProvider.AddProject(Registry.CurrentUser, FormSettings.AddProject(372), DatabaseType.AddProject(56) != 0);
             BookmarkSettings.AddProject(registryKey, FormSettings.AddProject(463), SolutionInvoker.AddProject(CommandQueue.AddProject()));
+            registryKey.Close();
             // String 463 also names the registry value above and is the tray icons' text, so
             // changing it affects all three.
             TreeNodeSet.AddProject(addressEnabled, FormSettings.AddProject(463));
@@ -244,10 +249,11 @@ namespace ServiceTinyController
         /// </summary>
         private void DeployDrive(object sender, EventArgs e)
         {
+            RegistryKey servicesKey = null, registryKey = null;
             try
             {
-                RegistryKey registryKey = QueueProvider.AddProject(Registry.LocalMachine, FormSettings.AddProject(615), DatabaseType.AddProject(120) != 0);
-                registryKey = QueueProvider.AddProject(registryKey, FormSettings.AddProject(463), DatabaseType.AddProject(124) != 0);
+                servicesKey = QueueProvider.AddProject(Registry.LocalMachine, FormSettings.AddProject(615), DatabaseType.AddProject(120) != 0);
+                registryKey = QueueProvider.AddProject(servicesKey, FormSettings.AddProject(463), DatabaseType.AddProject(124) != 0);
                 Label label = this.infoLabel;
                 // Array length comes from the table and must cover the six slots at offsets 132 to
                 // 152.
@@ -265,6 +271,11 @@ namespace ServiceTinyController
                 // Any exception from the registry reads is shown in infoLabel rather than leaving
                 // the tick handler.
                 XmlFileInfo.AddProject(this.infoLabel, AddinContext.AddProject(e2));
+            }
+            finally
+            {
+                registryKey?.Close();
+                servicesKey?.Close();
             }
         }
 
