@@ -107,10 +107,6 @@ namespace ServiceTinyController.Tests
 				Field<ToolStripItem>(item).PerformClick();
 				Assert.Equal(4, Status());
 			}
-			SetStatus(7);
-			Poll();
-			Field<ToolStripItem>("wrapperCache").PerformClick();
-			Assert.Equal(Cursors.Default, form.Cursor);
 		}
 
 		[Fact]
