@@ -17,20 +17,20 @@ namespace ServiceTinyController
     public sealed class MemoryQueue : Form
     {
         /// <summary>
-        /// Has no target until ExtractPackage sets it up on Load. Every handler reads status
+        /// Has no target until LoadForm sets it up on Load. Every handler reads status
         /// through this one instance.
         /// </summary>
-        private ServiceController addressEnabled = new ServiceController();
+        private ServiceController serviceController = new ServiceController();
 
         /// <summary>
         /// FormClosing cancels the close only while this flag matches a table value.
-        /// ConnectActivator overwrites it just before closing, so that close is judged on the new
+        /// ExitApplication overwrites it just before closing, so that close is judged on the new
         /// value.
         /// </summary>
         private bool closeToTray = DatabaseType.AddProject(532) != 0;
 
         /// <summary>
-        /// Overwritten at the start of AddProject() before any component is added to it.
+        /// Overwritten at the start of InitializeComponent() before any component is added to it.
         /// </summary>
         private IContainer components = IconLoader.addressEnabled;
 
@@ -42,11 +42,11 @@ namespace ServiceTinyController
 
         private ToolStripMenuItem startItem;
 
-        private ToolStripMenuItem queryAvailable;
+        private ToolStripMenuItem stopItem;
 
-        private ToolStripMenuItem addressToken;
+        private ToolStripMenuItem exitItem;
 
-        private ToolStripMenuItem dataPosition;
+        private ToolStripMenuItem showItem;
 
         private NotifyIcon stateIconOff;
 
@@ -60,47 +60,47 @@ namespace ServiceTinyController
 
         private MenuStrip mainMenu;
 
-        private ToolStripMenuItem wrapperCache;
+        private ToolStripMenuItem startMenuItem;
 
-        private ToolStripMenuItem activeName;
+        private ToolStripMenuItem stopMenuItem;
 
-        private ToolStripMenuItem captionCache;
+        private ToolStripMenuItem installMenuItem;
 
-        private ToolStripMenuItem idInstance;
+        private ToolStripMenuItem aboutMenuItem;
 
         public MemoryQueue()
         {
-            AddProject();
+            InitializeComponent();
         }
 
         /// <summary>
-        /// Start handler, used by wrapperCache and, through LoadConnection, by startItem. Both
+        /// Start handler, used by startMenuItem and, through TrayStartClick, by startItem. Both
         /// failure paths restore the form with the same SolutionProvider call the success path
         /// uses.
         /// </summary>
-        private void AddProject(object sender, EventArgs e)
+        private void StartService(object sender, EventArgs e)
         {
             SolutionProvider.AddProject(this, ConnectionInfo.AddProject());
             try
             {
                 // Acts only for one status value. Any other status only restores the cursor and
                 // shows no balloon.
-                if ((int)WindowType.AddProject(addressEnabled) == DatabaseType.AddProject(0))
+                if ((int)WindowType.AddProject(serviceController) == DatabaseType.AddProject(0))
                 {
                     try
                     {
                         XmlFileInfo.AddProject(this.statusLabel, FormSettings.AddProject(1));
                         TreeNodeType.AddProject();
-                        DomainSite.AddProject(addressEnabled);
+                        DomainSite.AddProject(serviceController);
                         FunctionScope.AddProject(this.trayIcon, DatabaseType.AddProject(4), FormSettings.AddProject(48), FormSettings.AddProject(73), (ToolTipIcon)DatabaseType.AddProject(8));
                         SolutionProvider.AddProject(this, EditorSettings.AddProject());
                     }
-                    catch (Exception e2)
+                    catch (Exception ex)
                     {
                         // The inner catch covers a failed operation and shows the fixed balloon
                         // text 149.
                         SolutionProvider.AddProject(this, EditorSettings.AddProject());
-                        DialogResult dialogResult = PackageLoader.AddProject(SolutionInvoker.AddProject(e2), FormSettings.AddProject(104));
+                        PackageLoader.AddProject(SolutionInvoker.AddProject(ex), FormSettings.AddProject(104));
                         FunctionScope.AddProject(this.trayIcon, DatabaseType.AddProject(12), FormSettings.AddProject(48), FormSettings.AddProject(149), (ToolTipIcon)DatabaseType.AddProject(16));
                     }
                 }
@@ -109,37 +109,37 @@ namespace ServiceTinyController
                     SolutionProvider.AddProject(this, EditorSettings.AddProject());
                 }
             }
-            catch (Exception e3)
+            catch (Exception ex)
             {
                 // The outer catch covers a failed status read. Its balloon shows the exception's
                 // own text instead of a fixed string.
                 SolutionProvider.AddProject(this, EditorSettings.AddProject());
-                DialogResult dialogResult = PackageLoader.AddProject(SolutionInvoker.AddProject(e3), FormSettings.AddProject(104));
-                FunctionScope.AddProject(this.trayIcon, DatabaseType.AddProject(20), FormSettings.AddProject(48), AddinContext.AddProject(e3), (ToolTipIcon)DatabaseType.AddProject(24));
+                PackageLoader.AddProject(SolutionInvoker.AddProject(ex), FormSettings.AddProject(104));
+                FunctionScope.AddProject(this.trayIcon, DatabaseType.AddProject(20), FormSettings.AddProject(48), AddinContext.AddProject(ex), (ToolTipIcon)DatabaseType.AddProject(24));
             }
         }
 
         /// <summary>
-        /// Stop handler, used by activeName and, through AddControl, by queryAvailable.
+        /// Stop handler, used by stopMenuItem and, through TrayStopClick, by stopItem.
         /// </summary>
-        private void PrintMethod(object sender, EventArgs e)
+        private void StopService(object sender, EventArgs e)
         {
             // Passes when the status equals the value at 32, or when it equals the value at 28 and
             // the value at 36 is non-zero.
-            if (((int)WindowType.AddProject(addressEnabled) == DatabaseType.AddProject(28) ? DatabaseType.AddProject(36) : ((int)WindowType.AddProject(addressEnabled) == DatabaseType.AddProject(32) ? 1 : 0)) != 0)
+            if (((int)WindowType.AddProject(serviceController) == DatabaseType.AddProject(28) ? DatabaseType.AddProject(36) : ((int)WindowType.AddProject(serviceController) == DatabaseType.AddProject(32) ? 1 : 0)) != 0)
             {
                 try
                 {
                     XmlFileInfo.AddProject(this.statusLabel, FormSettings.AddProject(200));
                     TreeNodeType.AddProject();
-                    ToolboxService.AddProject(addressEnabled);
+                    ToolboxService.AddProject(serviceController);
                     FunctionScope.AddProject(this.trayIcon, DatabaseType.AddProject(40), FormSettings.AddProject(48), FormSettings.AddProject(245), (ToolTipIcon)DatabaseType.AddProject(44));
                 }
-                catch (Exception e2)
+                catch (Exception ex)
                 {
                     // This failure path has no SolutionProvider call; only the label and the
                     // balloon are updated.
-                    DialogResult dialogResult = StoreAttribute.AddProject(SolutionInvoker.AddProject(e2));
+                    StoreAttribute.AddProject(SolutionInvoker.AddProject(ex));
                     XmlFileInfo.AddProject(this.statusLabel, FormSettings.AddProject(278));
                     FunctionScope.AddProject(this.trayIcon, DatabaseType.AddProject(48), FormSettings.AddProject(48), FormSettings.AddProject(321), (ToolTipIcon)DatabaseType.AddProject(52));
                 }
@@ -150,7 +150,7 @@ namespace ServiceTinyController
         /// Load handler. It writes the HKCU value, configures the controller, then sets the initial
         /// icon and balloon.
         /// </summary>
-        private void ExtractPackage(object sender, EventArgs e)
+        private void LoadForm(object sender, EventArgs e)
         {
             // The third argument picks whether the key is opened for writing, which the
             // SetValue-style call after it needs.
@@ -159,16 +159,16 @@ namespace ServiceTinyController
             registryKey.Close();
             // String 463 also names the registry value above and is the tray icons' text, so
             // changing it affects all three.
-            TreeNodeSet.AddProject(addressEnabled, FormSettings.AddProject(463));
-            ActivatorInfo.AddProject(addressEnabled, EditorSet.AddProject());
-            EmulatorManager.AddProject(addressEnabled);
+            TreeNodeSet.AddProject(serviceController, FormSettings.AddProject(463));
+            ActivatorInfo.AddProject(serviceController, EditorSet.AddProject());
+            EmulatorManager.AddProject(serviceController);
             try
             {
-                XmlFileInfo.AddProject(this.statusLabel, VectorConverter.AddProject(FormSettings.AddProject(486), WindowType.AddProject(addressEnabled).ToString(), FormSettings.AddProject(567)));
-                // Same shape as in UnregisterPath. If the status differs from the value at 60, the
+                XmlFileInfo.AddProject(this.statusLabel, VectorConverter.AddProject(FormSettings.AddProject(486), WindowType.AddProject(serviceController).ToString(), FormSettings.AddProject(567)));
+                // Same shape as in PollStatus. If the status differs from the value at 60, the
                 // test is whether it equals the value at 64; otherwise the value at 68 decides.
-                int isActive = (int)WindowType.AddProject(addressEnabled) != DatabaseType.AddProject(60)
-                    ? ((int)WindowType.AddProject(addressEnabled) == DatabaseType.AddProject(64) ? 1 : 0)
+                int isActive = (int)WindowType.AddProject(serviceController) != DatabaseType.AddProject(60)
+                    ? ((int)WindowType.AddProject(serviceController) == DatabaseType.AddProject(64) ? 1 : 0)
                     : DatabaseType.AddProject(68);
                 if (isActive != 0)
                 {
@@ -183,11 +183,11 @@ namespace ServiceTinyController
             }
             catch
             {
-                // A status read that throws gets the off icon and also changes captionCache, the
-                // item that runs ProcessConfig.
+                // A status read that throws gets the off icon and also changes installMenuItem, the
+                // item that runs InstallService.
                 EmulatorQueue.AddProject(this.trayIcon, DriveAttribute.AddProject(this.stateIconOff));
                 FunctionScope.AddProject(this.trayIcon, DatabaseType.AddProject(88), FormSettings.AddProject(48), FormSettings.AddProject(572), (ToolTipIcon)DatabaseType.AddProject(92));
-                XmlFileAttribute.AddProject(this.captionCache, DatabaseType.AddProject(96) != 0);
+                XmlFileAttribute.AddProject(this.installMenuItem, DatabaseType.AddProject(96) != 0);
             }
             // These three calls run after both the try and the catch.
             TreeNodeType.AddProject();
@@ -196,10 +196,10 @@ namespace ServiceTinyController
         }
 
         /// <summary>
-        /// Tray mouse handler. It does the same as the dataPosition item (NavigateTemplate). It is
+        /// Tray mouse handler. It does the same as the showItem item (ShowWindow). It is
         /// attached to trayIcon and stateIconOff but not to stateIconOn.
         /// </summary>
-        private void AddProject(object sender, MouseEventArgs e)
+        private void TrayIconMouseClick(object sender, MouseEventArgs e)
         {
             WindowOptions.AddProject(this);
         }
@@ -208,23 +208,23 @@ namespace ServiceTinyController
         /// Reuses the main-menu start handler. It passes null and a placeholder EventArgs, which is
         /// allowed because the handler reads neither.
         /// </summary>
-        private void LoadConnection(object sender, EventArgs e)
+        private void TrayStartClick(object sender, EventArgs e)
         {
-            AddProject(null, QueueEditor.addressEnabled);
+            StartService(null, QueueEditor.addressEnabled);
         }
 
         /// <summary>
         /// Reuses the stop handler, which also ignores both arguments.
         /// </summary>
-        private void AddControl(object sender, EventArgs e)
+        private void TrayStopClick(object sender, EventArgs e)
         {
-            PrintMethod(null, QueueEditor.addressEnabled);
+            StopService(null, QueueEditor.addressEnabled);
         }
 
         /// <summary>
         /// DomainSerializer runs only for a cancelled close, which keeps the form alive.
         /// </summary>
-        private void AddProject(object sender, FormClosingEventArgs e)
+        private void HideOnClose(object sender, FormClosingEventArgs e)
         {
             if ((closeToTray ? 1 : 0) == DatabaseType.AddProject(104))
             {
@@ -233,7 +233,7 @@ namespace ServiceTinyController
             }
         }
 
-        private void ConnectActivator(object sender, EventArgs e)
+        private void ExitApplication(object sender, EventArgs e)
         {
             // The tray icon is updated before the close, so no icon is left behind after exit.
             FormQueue.AddProject(this.trayIcon, DatabaseType.AddProject(112) != 0);
@@ -247,14 +247,13 @@ namespace ServiceTinyController
         /// infoTimer tick. It fills infoLabel from three HKLM registry values, each followed by
         /// string 647.
         /// </summary>
-        private void DeployDrive(object sender, EventArgs e)
+        private void ShowServiceDetails(object sender, EventArgs e)
         {
             RegistryKey servicesKey = null, registryKey = null;
             try
             {
                 servicesKey = QueueProvider.AddProject(Registry.LocalMachine, FormSettings.AddProject(615), DatabaseType.AddProject(120) != 0);
                 registryKey = QueueProvider.AddProject(servicesKey, FormSettings.AddProject(463), DatabaseType.AddProject(124) != 0);
-                Label label = this.infoLabel;
                 // Array length comes from the table and must cover the six slots at offsets 132 to
                 // 152.
                 string[] args = ContextTree.AddProject(DatabaseType.AddProject(128));
@@ -264,13 +263,13 @@ namespace ServiceTinyController
                 args[DatabaseType.AddProject(144)] = FormSettings.AddProject(647);
                 args[DatabaseType.AddProject(148)] = SolutionInvoker.AddProject(ResourceFactory.AddProject(registryKey, FormSettings.AddProject(659)));
                 args[DatabaseType.AddProject(152)] = FormSettings.AddProject(647);
-                XmlFileInfo.AddProject(label, DeviceFactory.AddProject(args));
+                XmlFileInfo.AddProject(this.infoLabel, DeviceFactory.AddProject(args));
             }
-            catch (Exception e2)
+            catch (Exception ex)
             {
                 // Any exception from the registry reads is shown in infoLabel rather than leaving
                 // the tick handler.
-                XmlFileInfo.AddProject(this.infoLabel, AddinContext.AddProject(e2));
+                XmlFileInfo.AddProject(this.infoLabel, AddinContext.AddProject(ex));
             }
             finally
             {
@@ -279,7 +278,7 @@ namespace ServiceTinyController
             }
         }
 
-        private void NavigateTemplate(object sender, EventArgs e)
+        private void ShowWindow(object sender, EventArgs e)
         {
             WindowOptions.AddProject(this);
         }
@@ -288,48 +287,48 @@ namespace ServiceTinyController
         /// statusTimer tick. It polls the service and syncs the label, icon and every menu item to
         /// the result.
         /// </summary>
-        private void UnregisterPath(object sender, EventArgs e)
+        private void PollStatus(object sender, EventArgs e)
         {
             try
             {
-                EmulatorManager.AddProject(addressEnabled);
-                int isActive = (int)WindowType.AddProject(addressEnabled) != DatabaseType.AddProject(156)
-                    ? ((int)WindowType.AddProject(addressEnabled) == DatabaseType.AddProject(160) ? 1 : 0)
+                EmulatorManager.AddProject(serviceController);
+                int isActive = (int)WindowType.AddProject(serviceController) != DatabaseType.AddProject(156)
+                    ? ((int)WindowType.AddProject(serviceController) == DatabaseType.AddProject(160) ? 1 : 0)
                     : DatabaseType.AddProject(164);
                 if (isActive != 0)
                 {
-                    XmlFileAttribute.AddProject(this.wrapperCache, DatabaseType.AddProject(168) != 0);
+                    XmlFileAttribute.AddProject(this.startMenuItem, DatabaseType.AddProject(168) != 0);
                     XmlFileInfo.AddProject(this.statusLabel, FormSettings.AddProject(666));
                     EmulatorQueue.AddProject(this.trayIcon, DriveAttribute.AddProject(this.stateIconOn));
                 }
                 else
                 {
-                    XmlFileAttribute.AddProject(this.wrapperCache, DatabaseType.AddProject(172) != 0);
+                    XmlFileAttribute.AddProject(this.startMenuItem, DatabaseType.AddProject(172) != 0);
                     EmulatorQueue.AddProject(this.trayIcon, DriveAttribute.AddProject(this.stateIconOff));
                     XmlFileInfo.AddProject(this.statusLabel, FormSettings.AddProject(705));
                 }
-                XmlFileAttribute.AddProject(this.captionCache, DatabaseType.AddProject(176) != 0);
+                XmlFileAttribute.AddProject(this.installMenuItem, DatabaseType.AddProject(176) != 0);
             }
             catch
             {
-                // If polling fails, only wrapperCache is changed. The other items still follow it
+                // If polling fails, only startMenuItem is changed. The other items still follow it
                 // below.
-                XmlFileAttribute.AddProject(this.wrapperCache, DatabaseType.AddProject(180) != 0);
+                XmlFileAttribute.AddProject(this.startMenuItem, DatabaseType.AddProject(180) != 0);
             }
-            // The items below derive from wrapperCache after either branch or the catch has set
+            // The items below derive from startMenuItem after either branch or the catch has set
             // it. They must stay after that assignment so both menus agree.
-            XmlFileAttribute.AddProject(this.activeName, (SymbolSite.AddProject(this.wrapperCache) ? 1 : 0) == DatabaseType.AddProject(184));
-            // startItem mirrors wrapperCache because both run the start handler.
-            ReferenceList.AddProject(this.startItem, SymbolSite.AddProject(this.wrapperCache));
-            ReferenceList.AddProject(this.queryAvailable, (SymbolSite.AddProject(this.wrapperCache) ? 1 : 0) == DatabaseType.AddProject(188));
-            ReferenceList.AddProject(this.dataPosition, (SymbolSite.AddProject(this.wrapperCache) ? 1 : 0) == DatabaseType.AddProject(192));
+            XmlFileAttribute.AddProject(this.stopMenuItem, (SymbolSite.AddProject(this.startMenuItem) ? 1 : 0) == DatabaseType.AddProject(184));
+            // startItem mirrors startMenuItem because both run the start handler.
+            ReferenceList.AddProject(this.startItem, SymbolSite.AddProject(this.startMenuItem));
+            ReferenceList.AddProject(this.stopItem, (SymbolSite.AddProject(this.startMenuItem) ? 1 : 0) == DatabaseType.AddProject(188));
+            ReferenceList.AddProject(this.showItem, (SymbolSite.AddProject(this.startMenuItem) ? 1 : 0) == DatabaseType.AddProject(192));
         }
 
         /// <summary>
         /// Runs AssemblyInstaller on the path at 742 with one argument, string 773. Both installer
         /// calls get the same PathConverter.addressEnabled.
         /// </summary>
-        private void ProcessConfig(object sender, EventArgs e)
+        private void InstallService(object sender, EventArgs e)
         {
             string path = FormSettings.AddProject(742);
             string[] args = ContextTree.AddProject(DatabaseType.AddProject(196));
@@ -344,27 +343,27 @@ namespace ServiceTinyController
         /// Builds all controls. The PathScope calls here and the BookmarkType/BitmapCollection
         /// calls at the end bracket every property assignment, so new settings belong between them.
         /// </summary>
-        private void AddProject()
+        private void InitializeComponent()
         {
             this.components = DialogSerializer.AddProject();
             ComponentResourceManager componentResourceManager = DirectoryLayout.AddProject(RegistryEditor.AddProject(PluginTable.AddProject()));
             this.statusLabel = MenuEventArgs.AddProject();
             this.trayIcon = XmlFileSite.AddProject(this.components);
             this.trayMenu = StubResolver.AddProject(this.components);
-            this.dataPosition = ConnectionResolver.AddProject();
+            this.showItem = ConnectionResolver.AddProject();
             this.startItem = ConnectionResolver.AddProject();
-            this.queryAvailable = ConnectionResolver.AddProject();
-            this.addressToken = ConnectionResolver.AddProject();
+            this.stopItem = ConnectionResolver.AddProject();
+            this.exitItem = ConnectionResolver.AddProject();
             this.stateIconOff = XmlFileSite.AddProject(this.components);
             this.stateIconOn = XmlFileSite.AddProject(this.components);
             this.infoTimer = BitmapLayout.AddProject(this.components);
             this.infoLabel = MenuEventArgs.AddProject();
             this.statusTimer = BitmapLayout.AddProject(this.components);
             this.mainMenu = ActionSerializer.AddProject();
-            this.wrapperCache = ConnectionResolver.AddProject();
-            this.activeName = ConnectionResolver.AddProject();
-            this.captionCache = ConnectionResolver.AddProject();
-            this.idInstance = ConnectionResolver.AddProject();
+            this.startMenuItem = ConnectionResolver.AddProject();
+            this.stopMenuItem = ConnectionResolver.AddProject();
+            this.installMenuItem = ConnectionResolver.AddProject();
+            this.aboutMenuItem = ConnectionResolver.AddProject();
             PathScope.PrintMethod(this.trayMenu);
             PathScope.PrintMethod(this.mainMenu);
             PathScope.AddProject(this);
@@ -380,53 +379,53 @@ namespace ServiceTinyController
             LineContext.AddProject(this.trayIcon, FormSettings.AddProject(463));
             DatabaseSerializer.AddProject(this.trayIcon, FormSettings.AddProject(850));
             ControlTable.AddProject(this.trayIcon, this.trayMenu);
-            // Initial tray image. ExtractPackage and UnregisterPath later replace it with the
+            // Initial tray image. LoadForm and PollStatus later replace it with the
             // stateIconOn or stateIconOff image.
             EmulatorQueue.AddProject(this.trayIcon, TemplateContext.AddProject(ReferenceStream.AddProject(componentResourceManager, FormSettings.AddProject(887))));
             CommandStack.AddProject(this.trayIcon, FormSettings.AddProject(463));
             FormQueue.AddProject(this.trayIcon, DatabaseType.AddProject(240) != 0);
-            IconFactory.AddProject(this.trayIcon, new MouseEventHandler(AddProject));
+            IconFactory.AddProject(this.trayIcon, new MouseEventHandler(TrayIconMouseClick));
             ToolStripItemCollection menuItems = MenuItemSite.AddProject(this.trayMenu);
             // Array size and slot offsets are both table values and must agree, or indexing
             // throws.
             ToolStripItem[] items = ToolboxFactory.AddProject(DatabaseType.AddProject(244));
-            items[DatabaseType.AddProject(248)] = this.dataPosition;
+            items[DatabaseType.AddProject(248)] = this.showItem;
             items[DatabaseType.AddProject(252)] = this.startItem;
-            items[DatabaseType.AddProject(256)] = this.queryAvailable;
-            items[DatabaseType.AddProject(260)] = this.addressToken;
+            items[DatabaseType.AddProject(256)] = this.stopItem;
+            items[DatabaseType.AddProject(260)] = this.exitItem;
             PluginStream.AddProject(menuItems, items);
             AspectProvider.PrintMethod(this.trayMenu, FormSettings.AddProject(920));
             QueueSite.AddProject(this.trayMenu, new Size(DatabaseType.AddProject(264), DatabaseType.AddProject(268)));
-            ReferenceList.AddProject(this.dataPosition, DatabaseType.AddProject(272) != 0);
-            DirectoryAttribute.AddProject(this.dataPosition, ClientConverter.AddProject(ReferenceStream.AddProject(componentResourceManager, FormSettings.AddProject(955))));
-            DialogType.AddProject(this.dataPosition, FormSettings.AddProject(1014));
-            ActivatorList.AddProject(this.dataPosition, new Size(DatabaseType.AddProject(276), DatabaseType.AddProject(280)));
-            SolutionContext.AddProject(this.dataPosition, FormSettings.AddProject(1061));
+            ReferenceList.AddProject(this.showItem, DatabaseType.AddProject(272) != 0);
+            DirectoryAttribute.AddProject(this.showItem, ClientConverter.AddProject(ReferenceStream.AddProject(componentResourceManager, FormSettings.AddProject(955))));
+            DialogType.AddProject(this.showItem, FormSettings.AddProject(1014));
+            ActivatorList.AddProject(this.showItem, new Size(DatabaseType.AddProject(276), DatabaseType.AddProject(280)));
+            SolutionContext.AddProject(this.showItem, FormSettings.AddProject(1061));
             // Same action as the tray icon mouse handler.
-            TemplateHelper.AddProject(this.dataPosition, new EventHandler(NavigateTemplate));
+            TemplateHelper.AddProject(this.showItem, new EventHandler(ShowWindow));
             ReferenceList.AddProject(this.startItem, DatabaseType.AddProject(284) != 0);
             DirectoryAttribute.AddProject(this.startItem, ClientConverter.AddProject(ReferenceStream.AddProject(componentResourceManager, FormSettings.AddProject(1074))));
             DialogType.AddProject(this.startItem, FormSettings.AddProject(1131));
             ActivatorList.AddProject(this.startItem, new Size(DatabaseType.AddProject(288), DatabaseType.AddProject(292)));
             SolutionContext.AddProject(this.startItem, FormSettings.AddProject(1176));
-            TemplateHelper.AddProject(this.startItem, new EventHandler(LoadConnection));
-            ReferenceList.AddProject(this.queryAvailable, DatabaseType.AddProject(296) != 0);
-            DirectoryAttribute.AddProject(this.queryAvailable, ClientConverter.AddProject(ReferenceStream.AddProject(componentResourceManager, FormSettings.AddProject(1187))));
-            DialogType.AddProject(this.queryAvailable, FormSettings.AddProject(1242));
-            ActivatorList.AddProject(this.queryAvailable, new Size(DatabaseType.AddProject(300), DatabaseType.AddProject(304)));
-            SolutionContext.AddProject(this.queryAvailable, FormSettings.AddProject(1285));
-            TemplateHelper.AddProject(this.queryAvailable, new EventHandler(AddControl));
-            DialogType.AddProject(this.addressToken, FormSettings.AddProject(1294));
-            ActivatorList.AddProject(this.addressToken, new Size(DatabaseType.AddProject(308), DatabaseType.AddProject(312)));
-            SolutionContext.AddProject(this.addressToken, FormSettings.AddProject(1337));
-            TemplateHelper.AddProject(this.addressToken, new EventHandler(ConnectActivator));
+            TemplateHelper.AddProject(this.startItem, new EventHandler(TrayStartClick));
+            ReferenceList.AddProject(this.stopItem, DatabaseType.AddProject(296) != 0);
+            DirectoryAttribute.AddProject(this.stopItem, ClientConverter.AddProject(ReferenceStream.AddProject(componentResourceManager, FormSettings.AddProject(1187))));
+            DialogType.AddProject(this.stopItem, FormSettings.AddProject(1242));
+            ActivatorList.AddProject(this.stopItem, new Size(DatabaseType.AddProject(300), DatabaseType.AddProject(304)));
+            SolutionContext.AddProject(this.stopItem, FormSettings.AddProject(1285));
+            TemplateHelper.AddProject(this.stopItem, new EventHandler(TrayStopClick));
+            DialogType.AddProject(this.exitItem, FormSettings.AddProject(1294));
+            ActivatorList.AddProject(this.exitItem, new Size(DatabaseType.AddProject(308), DatabaseType.AddProject(312)));
+            SolutionContext.AddProject(this.exitItem, FormSettings.AddProject(1337));
+            TemplateHelper.AddProject(this.exitItem, new EventHandler(ExitApplication));
             PageType.AddProject(this.stateIconOff, (ToolTipIcon)DatabaseType.AddProject(316));
             LineContext.AddProject(this.stateIconOff, FormSettings.AddProject(463));
             DatabaseSerializer.AddProject(this.stateIconOff, FormSettings.AddProject(850));
             ControlTable.AddProject(this.stateIconOff, this.trayMenu);
             EmulatorQueue.AddProject(this.stateIconOff, TemplateContext.AddProject(ReferenceStream.AddProject(componentResourceManager, FormSettings.AddProject(1346))));
             CommandStack.AddProject(this.stateIconOff, FormSettings.AddProject(463));
-            IconFactory.AddProject(this.stateIconOff, new MouseEventHandler(AddProject));
+            IconFactory.AddProject(this.stateIconOff, new MouseEventHandler(TrayIconMouseClick));
             PageType.AddProject(this.stateIconOn, (ToolTipIcon)DatabaseType.AddProject(320));
             LineContext.AddProject(this.stateIconOn, FormSettings.AddProject(463));
             DatabaseSerializer.AddProject(this.stateIconOn, FormSettings.AddProject(850));
@@ -434,7 +433,7 @@ namespace ServiceTinyController
             EmulatorQueue.AddProject(this.stateIconOn, TemplateContext.AddProject(ReferenceStream.AddProject(componentResourceManager, FormSettings.AddProject(1379))));
             CommandStack.AddProject(this.stateIconOn, FormSettings.AddProject(463));
             FileTree.AddProject(this.infoTimer, DatabaseType.AddProject(324) != 0);
-            AddinResolver.AddProject(this.infoTimer, new EventHandler(DeployDrive));
+            AddinResolver.AddProject(this.infoTimer, new EventHandler(ShowServiceDetails));
             FunctionManager.AddProject(this.infoLabel, LineEventArgs.AddProject());
             ViewManager.AddProject(this.infoLabel, (BorderStyle)DatabaseType.AddProject(328));
             AssistantTable.AddProject(this.infoLabel, (DockStyle)DatabaseType.AddProject(332));
@@ -443,45 +442,45 @@ namespace ServiceTinyController
             AspectProvider.PrintMethod(this.infoLabel, FormSettings.AddProject(1412));
             QueueSite.AddProject(this.infoLabel, new Size(DatabaseType.AddProject(344), DatabaseType.AddProject(348)));
             DeploymentHelper.AddProject(this.infoLabel, DatabaseType.AddProject(352));
-            // The interval read from offset 360 sets how often UnregisterPath polls.
+            // The interval read from offset 360 sets how often PollStatus polls.
             FileTree.AddProject(this.statusTimer, DatabaseType.AddProject(356) != 0);
             FunctionInfo.AddProject(this.statusTimer, DatabaseType.AddProject(360));
-            AddinResolver.AddProject(this.statusTimer, new EventHandler(UnregisterPath));
+            AddinResolver.AddProject(this.statusTimer, new EventHandler(PollStatus));
             ToolStripItemCollection mainMenuItems = MenuItemSite.AddProject(this.mainMenu);
             ToolStripItem[] mainItems = ToolboxFactory.AddProject(DatabaseType.AddProject(364));
-            mainItems[DatabaseType.AddProject(368)] = this.wrapperCache;
-            mainItems[DatabaseType.AddProject(372)] = this.activeName;
-            mainItems[DatabaseType.AddProject(376)] = this.captionCache;
-            mainItems[DatabaseType.AddProject(380)] = this.idInstance;
+            mainItems[DatabaseType.AddProject(368)] = this.startMenuItem;
+            mainItems[DatabaseType.AddProject(372)] = this.stopMenuItem;
+            mainItems[DatabaseType.AddProject(376)] = this.installMenuItem;
+            mainItems[DatabaseType.AddProject(380)] = this.aboutMenuItem;
             PluginStream.AddProject(mainMenuItems, mainItems);
             XmlFileList.AddProject(this.mainMenu, new Point(DatabaseType.AddProject(384), DatabaseType.AddProject(388)));
             AspectProvider.PrintMethod(this.mainMenu, FormSettings.AddProject(1425));
             QueueSite.AddProject(this.mainMenu, new Size(DatabaseType.AddProject(392), DatabaseType.AddProject(396)));
             DeploymentHelper.AddProject(this.mainMenu, DatabaseType.AddProject(400));
             XmlFileInfo.AddProject(this.mainMenu, FormSettings.AddProject(1425));
-            DirectoryAttribute.AddProject(this.wrapperCache, StreamScope.AddProject());
-            DialogType.AddProject(this.wrapperCache, FormSettings.AddProject(1446));
-            ActivatorList.AddProject(this.wrapperCache, new Size(DatabaseType.AddProject(404), DatabaseType.AddProject(408)));
-            SolutionContext.AddProject(this.wrapperCache, FormSettings.AddProject(1176));
-            XmlFileAttribute.AddProject(this.wrapperCache, DatabaseType.AddProject(412) != 0);
-            // wrapperCache starts, activeName stops, captionCache installs. idInstance gets no
-            // click handler.
-            TemplateHelper.AddProject(this.wrapperCache, new EventHandler(AddProject));
-            DirectoryAttribute.AddProject(this.activeName, DiskContext.AddProject());
-            DialogType.AddProject(this.activeName, FormSettings.AddProject(1465));
-            ActivatorList.AddProject(this.activeName, new Size(DatabaseType.AddProject(416), DatabaseType.AddProject(420)));
-            SolutionContext.AddProject(this.activeName, FormSettings.AddProject(1285));
-            XmlFileAttribute.AddProject(this.activeName, DatabaseType.AddProject(424) != 0);
-            TemplateHelper.AddProject(this.activeName, new EventHandler(PrintMethod));
-            DialogType.AddProject(this.captionCache, FormSettings.AddProject(1482));
-            ActivatorList.AddProject(this.captionCache, new Size(DatabaseType.AddProject(428), DatabaseType.AddProject(432)));
-            SolutionContext.AddProject(this.captionCache, FormSettings.AddProject(1505));
-            XmlFileAttribute.AddProject(this.captionCache, DatabaseType.AddProject(436) != 0);
-            TemplateHelper.AddProject(this.captionCache, new EventHandler(ProcessConfig));
-            DialogType.AddProject(this.idInstance, FormSettings.AddProject(1536));
-            ActivatorList.AddProject(this.idInstance, new Size(DatabaseType.AddProject(440), DatabaseType.AddProject(444)));
-            SolutionContext.AddProject(this.idInstance, FormSettings.AddProject(1561));
-            XmlFileAttribute.AddProject(this.idInstance, DatabaseType.AddProject(448) != 0);
+            DirectoryAttribute.AddProject(this.startMenuItem, StreamScope.AddProject());
+            DialogType.AddProject(this.startMenuItem, FormSettings.AddProject(1446));
+            ActivatorList.AddProject(this.startMenuItem, new Size(DatabaseType.AddProject(404), DatabaseType.AddProject(408)));
+            SolutionContext.AddProject(this.startMenuItem, FormSettings.AddProject(1176));
+            XmlFileAttribute.AddProject(this.startMenuItem, DatabaseType.AddProject(412) != 0);
+            // startMenuItem starts, stopMenuItem stops, installMenuItem installs. aboutMenuItem gets
+            // no click handler.
+            TemplateHelper.AddProject(this.startMenuItem, new EventHandler(StartService));
+            DirectoryAttribute.AddProject(this.stopMenuItem, DiskContext.AddProject());
+            DialogType.AddProject(this.stopMenuItem, FormSettings.AddProject(1465));
+            ActivatorList.AddProject(this.stopMenuItem, new Size(DatabaseType.AddProject(416), DatabaseType.AddProject(420)));
+            SolutionContext.AddProject(this.stopMenuItem, FormSettings.AddProject(1285));
+            XmlFileAttribute.AddProject(this.stopMenuItem, DatabaseType.AddProject(424) != 0);
+            TemplateHelper.AddProject(this.stopMenuItem, new EventHandler(StopService));
+            DialogType.AddProject(this.installMenuItem, FormSettings.AddProject(1482));
+            ActivatorList.AddProject(this.installMenuItem, new Size(DatabaseType.AddProject(428), DatabaseType.AddProject(432)));
+            SolutionContext.AddProject(this.installMenuItem, FormSettings.AddProject(1505));
+            XmlFileAttribute.AddProject(this.installMenuItem, DatabaseType.AddProject(436) != 0);
+            TemplateHelper.AddProject(this.installMenuItem, new EventHandler(InstallService));
+            DialogType.AddProject(this.aboutMenuItem, FormSettings.AddProject(1536));
+            ActivatorList.AddProject(this.aboutMenuItem, new Size(DatabaseType.AddProject(440), DatabaseType.AddProject(444)));
+            SolutionContext.AddProject(this.aboutMenuItem, FormSettings.AddProject(1561));
+            XmlFileAttribute.AddProject(this.aboutMenuItem, DatabaseType.AddProject(448) != 0);
             GroupScope.AddProject(this, new SizeF(DatabaseType.ReadSingle(452), DatabaseType.ReadSingle(456)));
             ReferenceSite.AddProject(this, (AutoScaleMode)DatabaseType.AddProject(460));
             FunctionManager.AddProject(this, Directory.AddProject());
@@ -501,9 +500,9 @@ namespace ServiceTinyController
             AspectProvider.AddProject(this, FormSettings.AddProject(1622));
             ProcessProvider.AddProject(this, (FormStartPosition)DatabaseType.AddProject(516));
             XmlFileInfo.AddProject(this, FormSettings.AddProject(1631));
-            // FormClosing keeps the app in the tray. Load runs ExtractPackage.
-            DiskScope.AddProject(this, new FormClosingEventHandler(AddProject));
-            ContextConverter.AddProject(this, new EventHandler(ExtractPackage));
+            // FormClosing keeps the app in the tray. Load runs LoadForm.
+            DiskScope.AddProject(this, new FormClosingEventHandler(HideOnClose));
+            ContextConverter.AddProject(this, new EventHandler(LoadForm));
             BookmarkType.PrintMethod(this.trayMenu, DatabaseType.AddProject(520) != 0);
             BookmarkType.PrintMethod(this.mainMenu, DatabaseType.AddProject(524) != 0);
             BitmapCollection.PrintMethod(this.mainMenu);

@@ -49,7 +49,7 @@ namespace ServiceTinyController.Tests
 			{
 				Assert.NotNull(Field<NotifyIcon>(name).Icon);
 			}
-			foreach (string name in new[] { "dataPosition", "startItem", "queryAvailable", "wrapperCache", "activeName" })
+			foreach (string name in new[] { "showItem", "startItem", "stopItem", "startMenuItem", "stopMenuItem" })
 			{
 				Assert.NotNull(Field<ToolStripItem>(name).Image);
 			}
@@ -63,14 +63,14 @@ namespace ServiceTinyController.Tests
 				Assert.Equal(Application.ExecutablePath, run.GetValue("TinyService"));
 			}
 			Assert.Same(Field<NotifyIcon>("stateIconOff").Icon, Field<NotifyIcon>("trayIcon").Icon);
-			Assert.True(Field<ToolStripItem>("captionCache").Available);
+			Assert.True(Field<ToolStripItem>("installMenuItem").Available);
 		}
 
 		[Fact]
 		public void LoadShowsRunningServiceOn()
 		{
 			SetStatus(4);
-			Call("ExtractPackage", EventArgs.Empty);
+			Call("LoadForm", EventArgs.Empty);
 			Assert.Same(Field<NotifyIcon>("stateIconOn").Icon, Field<NotifyIcon>("trayIcon").Icon);
 		}
 
@@ -87,7 +87,7 @@ namespace ServiceTinyController.Tests
 			Assert.Equal("Stopped", Field<Label>("statusLabel").Text);
 			Assert.Same(Field<NotifyIcon>("stateIconOff").Icon, Field<NotifyIcon>("trayIcon").Icon);
 			AssertItems(started: false);
-			Assert.False(Field<ToolStripItem>("captionCache").Available);
+			Assert.False(Field<ToolStripItem>("installMenuItem").Available);
 		}
 
 		[Fact]
@@ -100,7 +100,7 @@ namespace ServiceTinyController.Tests
 		[Fact]
 		public void StartFromMainMenuAndTray()
 		{
-			foreach (string item in new[] { "wrapperCache", "startItem" })
+			foreach (string item in new[] { "startMenuItem", "startItem" })
 			{
 				SetStatus(1);
 				Poll();
@@ -112,7 +112,7 @@ namespace ServiceTinyController.Tests
 		[Fact]
 		public void StopFromMainMenuAndTray()
 		{
-			foreach (string item in new[] { "activeName", "queryAvailable" })
+			foreach (string item in new[] { "stopMenuItem", "stopItem" })
 			{
 				SetStatus(4);
 				Poll();
@@ -124,10 +124,10 @@ namespace ServiceTinyController.Tests
 		[Fact]
 		public void InstallRegistersTheService()
 		{
-			Field<ToolStripItem>("captionCache").PerformClick();
+			Field<ToolStripItem>("installMenuItem").PerformClick();
 			Poll();
 			Assert.Equal("Stopped", Field<Label>("statusLabel").Text);
-			Assert.False(Field<ToolStripItem>("captionCache").Available);
+			Assert.False(Field<ToolStripItem>("installMenuItem").Available);
 		}
 
 		[Fact]
@@ -139,14 +139,14 @@ namespace ServiceTinyController.Tests
 				key.SetValue("ImagePath", "Path");
 				key.SetValue("Description", "Text");
 			}
-			Call("DeployDrive", EventArgs.Empty);
+			Call("ShowServiceDetails", EventArgs.Empty);
 			Assert.Equal("Name\nPath\nText\n", Field<Label>("infoLabel").Text);
 		}
 
 		[Fact]
 		public void DetailsOfMissingServiceShowTheError()
 		{
-			Call("DeployDrive", EventArgs.Empty);
+			Call("ShowServiceDetails", EventArgs.Empty);
 			Assert.StartsWith("Object reference not set", Field<Label>("infoLabel").Text);
 		}
 
@@ -158,7 +158,7 @@ namespace ServiceTinyController.Tests
 			Assert.True(form.Visible);
 			form.Hide();
 			Poll();
-			Field<ToolStripItem>("dataPosition").PerformClick();
+			Field<ToolStripItem>("showItem").PerformClick();
 			Assert.True(form.Visible);
 		}
 
@@ -174,23 +174,23 @@ namespace ServiceTinyController.Tests
 		[Fact]
 		public void ExitHidesTheTrayIconAndCloses()
 		{
-			Field<ToolStripItem>("addressToken").PerformClick();
+			Field<ToolStripItem>("exitItem").PerformClick();
 			Assert.False(Field<NotifyIcon>("trayIcon").Visible);
 			Assert.True(form.IsDisposed);
 		}
 
 		private void AssertItems(bool started)
 		{
-			Assert.Equal(!started, Field<ToolStripItem>("wrapperCache").Available);
-			Assert.Equal(started, Field<ToolStripItem>("activeName").Available);
+			Assert.Equal(!started, Field<ToolStripItem>("startMenuItem").Available);
+			Assert.Equal(started, Field<ToolStripItem>("stopMenuItem").Available);
 			Assert.Equal(!started, Field<ToolStripItem>("startItem").Enabled);
-			Assert.Equal(started, Field<ToolStripItem>("queryAvailable").Enabled);
-			Assert.Equal(!started, Field<ToolStripItem>("dataPosition").Enabled);
+			Assert.Equal(started, Field<ToolStripItem>("stopItem").Enabled);
+			Assert.Equal(!started, Field<ToolStripItem>("showItem").Enabled);
 		}
 
 		private void Poll()
 		{
-			Call("UnregisterPath", EventArgs.Empty);
+			Call("PollStatus", EventArgs.Empty);
 		}
 
 		private void Call(string name, EventArgs e)
