@@ -10,29 +10,29 @@ namespace ServiceTinyController
 	/// </summary>
 	internal sealed class BuilderEventArgs
 	{
-		private static readonly Assembly addressEnabled;
+		private static readonly Assembly resourceAssembly;
 
 		static BuilderEventArgs()
 		{
-			OutlineEditor.AddProject(Pane.AddProject(), new ResolveEventHandler(PrintMethod));
-			ProjectScope.AddProject(Pane.AddProject(), new ResolveEventHandler(AddProject));
-			Assembly assembly = PcitureProvider.AddProject();
-			string name = AddProject(assembly);
-			addressEnabled = PluginDesigner.AddProject(name);
+			OutlineEditor.AddProject(Pane.AddProject(), new ResolveEventHandler(ResolveResource));
+			ProjectScope.AddProject(Pane.AddProject(), new ResolveEventHandler(ResolveAssembly));
+			Assembly assembly = PictureProvider.AddProject();
+			string name = GetResourcesName(assembly);
+			resourceAssembly = PluginDesigner.AddProject(name);
 		}
 
 		/// <summary>
 		/// Has no body. Calling it still runs the static constructor once, which registers both
 		/// handlers.
 		/// </summary>
-		internal static void AddProject()
+		internal static void Register()
 		{
 		}
 
-		private static Assembly AddProject(object sender, ResolveEventArgs args)
+		private static Assembly ResolveAssembly(object sender, ResolveEventArgs args)
 		{
-			Assembly assembly = PcitureProvider.AddProject();
-			string name = AddProject(assembly);
+			Assembly assembly = PictureProvider.AddProject();
+			string name = GetResourcesName(assembly);
 			if (FormCollection.AddProject(VectorSettings.AddProject(args), name))
 			{
 				Stream resource = EditorConverter.AddProject(assembly, name);
@@ -44,35 +44,35 @@ namespace ServiceTinyController
 			return null;
 		}
 
-		private static string AddProject(Assembly info)
+		private static string GetResourcesName(Assembly assembly)
 		{
-			string text = DockingPaneSettings.AddProject(info);
-			int num = ComponentProvider.AddProject(text, ',');
+			string text = DockingPaneSettings.AddProject(assembly);
+			int comma = ComponentProvider.AddProject(text, ',');
 			// Keeps the text before the first comma. With no comma (-1), the whole string is kept.
-			if (num >= 0)
+			if (comma >= 0)
 	        {
-	            text = StoreStream.AddProject(text, 0, num);
+	            text = StoreStream.AddProject(text, 0, comma);
 	        }
-			return ConditionResolver.AddProject(text, (object)'&');
+			return ConditionResolver.AddProject(text, '&');
 		}
 
-		private static Assembly PrintMethod(object sender, ResolveEventArgs args)
+		private static Assembly ResolveResource(object sender, ResolveEventArgs args)
 		{
-			// When addressEnabled is null, the final return also yields null.
-			if ((object)addressEnabled != null)
+			// When resourceAssembly is null, the final return also yields null.
+			if (resourceAssembly != null)
 	        {
-	            string[] array = ResourceOptions.AddProject(addressEnabled);
-	            for (int i = 0; i < (int)QueueInvoker.AddProject(array); i++)
+	            string[] resourceNames = ResourceOptions.AddProject(resourceAssembly);
+	            for (int i = 0; i < QueueInvoker.AddProject(resourceNames); i++)
 	            {
-	                string args2 = array[i];
-	                if (DeploymentList.AddProject(args2, VectorSettings.AddProject(args)))
+	                string resourceName = resourceNames[i];
+	                if (DeploymentList.AddProject(resourceName, VectorSettings.AddProject(args)))
 	                {
-	                    return addressEnabled;
+	                    return resourceAssembly;
 	                }
 	            }
 	            return null;
 	        }
-			return addressEnabled;
+			return resourceAssembly;
 		}
 	}
 }

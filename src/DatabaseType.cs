@@ -11,13 +11,13 @@ namespace ServiceTinyController
 	/// </summary>
 	internal sealed class DatabaseType
 	{
-		internal static readonly byte[] addressEnabled;
+		internal static readonly byte[] table;
 
 		internal readonly int offset;
 
 	    static DatabaseType()
 	    {
-	        if (addressEnabled == null)
+	        if (table == null)
 	        {
 	            string s = "U2VydmljZVRpbnlDb250cm9sbGVyJQ==";
 	            byte[] array = Convert.FromBase64String(s);
@@ -25,29 +25,29 @@ namespace ServiceTinyController
 	            // The resource name is stored Base64-encoded and decoded as UTF-8 before the
 	            // lookup.
 	            Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(s);
-	            addressEnabled = DialogAttribute.AddProject(97L, manifestResourceStream);
+	            table = DialogAttribute.AddProject(97L, manifestResourceStream);
 	        }
 	    }
 
 		internal static int AddProject(int p)
 		{
 			// BitConverter uses machine byte order. p + 4 past the table end throws.
-			return BitConverter.ToInt32(addressEnabled, p);
+			return BitConverter.ToInt32(table, p);
 		}
 
 		internal static long ReadInt64(int p)
 		{
-			return BitConverter.ToInt64(addressEnabled, p);
+			return BitConverter.ToInt64(table, p);
 		}
 
 		internal static float ReadSingle(int p)
 		{
-			return BitConverter.ToSingle(addressEnabled, p);
+			return BitConverter.ToSingle(table, p);
 		}
 
 		internal static double ReadDouble(int p)
 		{
-			return BitConverter.ToDouble(addressEnabled, p);
+			return BitConverter.ToDouble(table, p);
 		}
 
 		/// <summary>
@@ -57,26 +57,26 @@ namespace ServiceTinyController
 		/// </summary>
 		internal static void AddProject(Array destination, int p)
 		{
-			int num = 0;
-			if ((addressEnabled[p] & 0x80) == 0)
+			int length = 0;
+			if ((table[p] & 0x80) == 0)
 			{
-				num = addressEnabled[p];
+				length = table[p];
 				p++;
 			}
-			else if ((addressEnabled[p] & 0x40) == 0)
+			else if ((table[p] & 0x40) == 0)
 			{
-				num = ((addressEnabled[p] & -129) << 8) | addressEnabled[p + 1];
+				length = ((table[p] & -129) << 8) | table[p + 1];
 				p += 2;
 			}
 			else
 			{
-				num = ((addressEnabled[p] & -193) << 24) | (addressEnabled[p + 1] << 16) | (addressEnabled[p + 2] << 8) | addressEnabled[p + 3];
+				length = ((table[p] & -193) << 24) | (table[p + 1] << 16) | (table[p + 2] << 8) | table[p + 3];
 				p += 4;
 			}
-			// A zero length copies nothing. Otherwise destination must hold at least num bytes.
-			if (num >= 1)
+			// A zero length copies nothing. Otherwise destination must hold at least length bytes.
+			if (length >= 1)
 	        {
-	            Buffer.BlockCopy(addressEnabled, p, destination, 0, num);
+	            Buffer.BlockCopy(table, p, destination, 0, length);
 	        }
 		}
 	}

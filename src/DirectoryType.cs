@@ -11,7 +11,7 @@ namespace ServiceTinyController
 	[DebuggerNonUserCode]
 	internal sealed class DirectoryType
 	{
-		private static ResourceManager addressEnabled;
+		private static ResourceManager resourceMan;
 
 		private static CultureInfo resourceCulture;
 
@@ -24,12 +24,12 @@ namespace ServiceTinyController
 		{
 			get
 			{
-				if (object.ReferenceEquals(addressEnabled, DockingPaneList.addressEnabled))
+				if (object.ReferenceEquals(resourceMan, DockingPaneList.None))
 				{
 					ResourceManager manager = Command.AddProject(FormSettings.AddProject(1678), ToolbarScope.AddProject(RegistryEditor.AddProject(DialogTable.AddProject())));
-					addressEnabled = manager;
+					resourceMan = manager;
 				}
-				return addressEnabled;
+				return resourceMan;
 			}
 		}
 

@@ -4,6 +4,6 @@ namespace ServiceTinyController
 {
 	internal sealed class DockingPaneList
 	{
-		internal static readonly ResourceManager addressEnabled = null;
+		internal static readonly ResourceManager None = null;
 	}
 }

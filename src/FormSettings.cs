@@ -7,11 +7,11 @@ namespace ServiceTinyController
 	/// </summary>
 	internal sealed class FormSettings
 	{
-		private static readonly ResourceManager addressEnabled = new ResourceManager(typeof(FormSettings));
+		private static readonly ResourceManager resourceManager = new ResourceManager(typeof(FormSettings));
 
 		internal static string AddProject(int p)
 		{
-			return addressEnabled.GetString(p.ToString());
+			return resourceManager.GetString(p.ToString());
 		}
 	}
 }

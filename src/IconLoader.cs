@@ -4,6 +4,6 @@ namespace ServiceTinyController
 {
 	internal sealed class IconLoader
 	{
-		internal static readonly IContainer addressEnabled = null;
+		internal static readonly IContainer None = null;
 	}
 }

@@ -32,7 +32,7 @@ namespace ServiceTinyController
         /// <summary>
         /// Overwritten at the start of InitializeComponent() before any component is added to it.
         /// </summary>
-        private IContainer components = IconLoader.addressEnabled;
+        private IContainer components = IconLoader.None;
 
         private Label statusLabel;
 
@@ -210,7 +210,7 @@ namespace ServiceTinyController
         /// </summary>
         private void TrayStartClick(object sender, EventArgs e)
         {
-            StartService(null, QueueEditor.addressEnabled);
+            StartService(null, QueueEditor.Empty);
         }
 
         /// <summary>
@@ -218,7 +218,7 @@ namespace ServiceTinyController
         /// </summary>
         private void TrayStopClick(object sender, EventArgs e)
         {
-            StopService(null, QueueEditor.addressEnabled);
+            StopService(null, QueueEditor.Empty);
         }
 
         /// <summary>
@@ -326,7 +326,7 @@ namespace ServiceTinyController
 
         /// <summary>
         /// Runs AssemblyInstaller on the path at 742 with one argument, string 773. Both installer
-        /// calls get the same PathConverter.addressEnabled.
+        /// calls get the same PathConverter.SavedState.
         /// </summary>
         private void InstallService(object sender, EventArgs e)
         {
@@ -335,8 +335,8 @@ namespace ServiceTinyController
             args[DatabaseType.AddProject(200)] = FormSettings.AddProject(773);
             AssemblyInstaller installer = FileConverter.AddProject(path, args);
             OutlineType.AddProject(installer, DatabaseType.AddProject(204) != 0);
-            FileResolver.AddProject(installer, PathConverter.addressEnabled);
-            PackageTree.AddProject(installer, PathConverter.addressEnabled);
+            FileResolver.AddProject(installer, PathConverter.SavedState);
+            PackageTree.AddProject(installer, PathConverter.SavedState);
         }
 
         /// <summary>

@@ -7,6 +7,6 @@ namespace ServiceTinyController
 	/// </summary>
 	internal sealed class PathConverter
 	{
-		internal static readonly IDictionary addressEnabled = new Hashtable();
+		internal static readonly IDictionary SavedState = new Hashtable();
 	}
 }

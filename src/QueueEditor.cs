@@ -4,6 +4,6 @@ namespace ServiceTinyController
 {
 	internal sealed class QueueEditor
 	{
-		internal static readonly EventArgs addressEnabled = EventArgs.Empty;
+		internal static readonly EventArgs Empty = EventArgs.Empty;
 	}
 }

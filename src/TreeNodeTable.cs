@@ -12,20 +12,19 @@ namespace ServiceTinyController
 		[STAThread]
 		private static void Main()
 		{
-			ViewDesigner.aj();
-            int num = DatabaseType.AddProject(536);
-            Process[] array = ActionInvoker.AddProject();
-            Process[] array2 = array;
+			ViewDesigner.Register();
+            int count = DatabaseType.AddProject(536);
+            Process[] processes = ActionInvoker.AddProject();
             // Start value, bound and step all come from the table.
-            for (int i = DatabaseType.AddProject(540); i < (int)EmulatorTable.AddProject(array2); i += DatabaseType.AddProject(548))
+            for (int i = DatabaseType.AddProject(540); i < EmulatorTable.AddProject(processes); i += DatabaseType.AddProject(548))
             {
-                Process process = array2[i];
-                if (DeploymentList.AddProject(ProjectFactory.AddProject(process), DeploymentSet.AddProject(PcitureTree.AddProject(ToolbarScope.AddProject(RegistryEditor.AddProject(NetworkLoader.AddProject()))))))
+                Process process = processes[i];
+                if (DeploymentList.AddProject(ProjectFactory.AddProject(process), DeploymentSet.AddProject(PictureTree.AddProject(ToolbarScope.AddProject(RegistryEditor.AddProject(NetworkLoader.AddProject()))))))
                 {
-                    num += DatabaseType.AddProject(544);
+                    count += DatabaseType.AddProject(544);
                 }
             }
-            if ((num > DatabaseType.AddProject(552) ? 1 : 0) == DatabaseType.AddProject(556))
+            if ((count > DatabaseType.AddProject(552) ? 1 : 0) == DatabaseType.AddProject(556))
             {
                 BitmapList.AddProject();
                 AspectAttribute.AddProject(DatabaseType.AddProject(560) != 0);

@@ -2,9 +2,9 @@ namespace ServiceTinyController
 {
 	internal sealed class ViewDesigner
 	{
-		internal static void aj()
+		internal static void Register()
 		{
-			BuilderEventArgs.AddProject();
+			BuilderEventArgs.Register();
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace ServiceTinyController.Tests
 
 		public FormTests()
 		{
-			ViewDesigner.aj();
+			ViewDesigner.Register();
 			Environment.CurrentDirectory = Path.GetDirectoryName(typeof(FormTests).Assembly.Location);
 			Registry.CurrentUser.CreateSubKey(RunKey).Dispose();
 			Registry.LocalMachine.DeleteSubKeyTree(ServiceKey, false);

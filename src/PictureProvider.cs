@@ -2,7 +2,7 @@ using System.Reflection;
 
 namespace ServiceTinyController
 {
-	internal sealed class PcitureProvider
+	internal sealed class PictureProvider
 	{
 		internal static Assembly AddProject()
 		{

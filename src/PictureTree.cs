@@ -2,7 +2,7 @@ using System.Reflection;
 
 namespace ServiceTinyController
 {
-	internal sealed class PcitureTree
+	internal sealed class PictureTree
 	{
 		internal static AssemblyName AddProject(Assembly assembly)
 		{
