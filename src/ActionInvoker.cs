@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ActionInvoker
 	{
-		internal static Process[] AddProject()
+		internal static Process[] GetProcesses()
 		{
 			return Process.GetProcesses();
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ActionSerializer
 	{
-		internal static MenuStrip AddProject()
+		internal static MenuStrip CreateMenuStrip()
 		{
 			return new MenuStrip();
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ActivatorInfo
 	{
-		internal static void AddProject(ServiceController controller, string name)
+		internal static void SetMachineName(ServiceController controller, string name)
 		{
 			controller.MachineName = name;
 		}

@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ActivatorList
 	{
-		internal static void AddProject(ToolStripItem item, Size size)
+		internal static void SetSize(ToolStripItem item, Size size)
 		{
 			item.Size = size;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class AddinContext
 	{
-		internal static string AddProject(Exception e)
+		internal static string GetMessage(Exception e)
 		{
 			return e.Message;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class AddinEventArgs
 	{
-		internal static Color AddProject()
+		internal static Color Black()
 		{
 			return Color.Black;
 		}

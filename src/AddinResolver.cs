@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class AddinResolver
 	{
-		internal static void AddProject(Timer timer, EventHandler handler)
+		internal static void AddTick(Timer timer, EventHandler handler)
 		{
 			timer.Tick += handler;
 		}

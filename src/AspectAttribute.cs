@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class AspectAttribute
 	{
-		internal static void AddProject(bool value)
+		internal static void SetCompatibleTextRenderingDefault(bool value)
 		{
 			Application.SetCompatibleTextRenderingDefault(value);
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class AspectLayout
 	{
-		internal static Settings AddProject()
+		internal static Settings CreateSettings()
 		{
 			return new Settings();
 		}

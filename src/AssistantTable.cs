@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class AssistantTable
 	{
-		internal static void AddProject(Control control, DockStyle dock)
+		internal static void SetDock(Control control, DockStyle dock)
 		{
 			control.Dock = dock;
 		}

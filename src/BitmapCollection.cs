@@ -4,12 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class BitmapCollection
 	{
-		internal static void AddProject(Control control)
-		{
-			control.PerformLayout();
-		}
-
-		internal static void PrintMethod(Control control)
+		internal static void PerformLayout(Control control)
 		{
 			control.PerformLayout();
 		}

@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class BitmapLayout
 	{
-		internal static Timer AddProject(IContainer container)
+		internal static Timer CreateTimer(IContainer container)
 		{
 			return new Timer(container);
 		}

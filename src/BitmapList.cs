@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class BitmapList
 	{
-		internal static void AddProject()
+		internal static void EnableVisualStyles()
 		{
 			Application.EnableVisualStyles();
 		}

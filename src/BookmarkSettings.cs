@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class BookmarkSettings
 	{
-		internal static void AddProject(RegistryKey key, string name, object value)
+		internal static void SetValue(RegistryKey key, string name, object value)
 		{
 			key.SetValue(name, value);
 		}

@@ -4,12 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class BookmarkType
 	{
-		internal static void AddProject(Control control, bool performLayout)
-		{
-			control.ResumeLayout(performLayout);
-		}
-
-		internal static void PrintMethod(Control control, bool performLayout)
+		internal static void ResumeLayout(Control control, bool performLayout)
 		{
 			control.ResumeLayout(performLayout);
 		}

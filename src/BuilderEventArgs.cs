@@ -14,11 +14,11 @@ namespace ServiceTinyController
 
 		static BuilderEventArgs()
 		{
-			OutlineEditor.AddProject(Pane.AddProject(), new ResolveEventHandler(ResolveResource));
-			ProjectScope.AddProject(Pane.AddProject(), new ResolveEventHandler(ResolveAssembly));
-			Assembly assembly = PictureProvider.AddProject();
+			OutlineEditor.AddResourceResolve(Pane.CurrentDomain(), new ResolveEventHandler(ResolveResource));
+			ProjectScope.AddAssemblyResolve(Pane.CurrentDomain(), new ResolveEventHandler(ResolveAssembly));
+			Assembly assembly = PictureProvider.GetExecutingAssembly();
 			string name = GetResourcesName(assembly);
-			resourceAssembly = PluginDesigner.AddProject(name);
+			resourceAssembly = PluginDesigner.Load(name);
 		}
 
 		/// <summary>
@@ -31,14 +31,14 @@ namespace ServiceTinyController
 
 		private static Assembly ResolveAssembly(object sender, ResolveEventArgs args)
 		{
-			Assembly assembly = PictureProvider.AddProject();
+			Assembly assembly = PictureProvider.GetExecutingAssembly();
 			string name = GetResourcesName(assembly);
-			if (FormCollection.AddProject(VectorSettings.AddProject(args), name))
+			if (FormCollection.AreEqual(VectorSettings.GetName(args), name))
 			{
-				Stream resource = EditorConverter.AddProject(assembly, name);
+				Stream resource = EditorConverter.GetManifestResourceStream(assembly, name);
 				// Read with the same DialogAttribute call and argument as the DatabaseType table.
 				byte[] bytes = DialogAttribute.AddProject(97L, resource);
-				return FunctionCollection.AddProject(bytes);
+				return FunctionCollection.Load(bytes);
 			}
 			// Null tells the runtime this handler has no match.
 			return null;
@@ -46,14 +46,14 @@ namespace ServiceTinyController
 
 		private static string GetResourcesName(Assembly assembly)
 		{
-			string text = DockingPaneSettings.AddProject(assembly);
-			int comma = ComponentProvider.AddProject(text, ',');
+			string text = DockingPaneSettings.GetFullName(assembly);
+			int comma = ComponentProvider.IndexOf(text, ',');
 			// Keeps the text before the first comma. With no comma (-1), the whole string is kept.
 			if (comma >= 0)
 	        {
-	            text = StoreStream.AddProject(text, 0, comma);
+	            text = StoreStream.Substring(text, 0, comma);
 	        }
-			return ConditionResolver.AddProject(text, '&');
+			return ConditionResolver.Concat(text, '&');
 		}
 
 		private static Assembly ResolveResource(object sender, ResolveEventArgs args)
@@ -61,11 +61,11 @@ namespace ServiceTinyController
 			// When resourceAssembly is null, the final return also yields null.
 			if (resourceAssembly != null)
 	        {
-	            string[] resourceNames = ResourceOptions.AddProject(resourceAssembly);
-	            for (int i = 0; i < QueueInvoker.AddProject(resourceNames); i++)
+	            string[] resourceNames = ResourceOptions.GetManifestResourceNames(resourceAssembly);
+	            for (int i = 0; i < QueueInvoker.GetLength(resourceNames); i++)
 	            {
 	                string resourceName = resourceNames[i];
-	                if (DeploymentList.AddProject(resourceName, VectorSettings.AddProject(args)))
+	                if (DeploymentList.AreEqual(resourceName, VectorSettings.GetName(args)))
 	                {
 	                    return resourceAssembly;
 	                }

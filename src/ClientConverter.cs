@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ClientConverter
 	{
-		internal static Image AddProject(object value)
+		internal static Image ToImage(object value)
 		{
 			return (Image)value;
 		}

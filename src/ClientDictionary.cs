@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ClientDictionary
 	{
-		internal static void AddProject(Control control, Color color)
+		internal static void SetForeColor(Control control, Color color)
 		{
 			control.ForeColor = color;
 		}

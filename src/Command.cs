@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class Command
 	{
-		internal static ResourceManager AddProject(string baseName, Assembly assembly)
+		internal static ResourceManager CreateResourceManager(string baseName, Assembly assembly)
 		{
 			return new ResourceManager(baseName, assembly);
 		}

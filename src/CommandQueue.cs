@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class CommandQueue
 	{
-		internal static string AddProject()
+		internal static string GetExecutablePath()
 		{
 			return Application.ExecutablePath;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class CommandStack
 	{
-		internal static void AddProject(NotifyIcon icon, string text)
+		internal static void SetText(NotifyIcon icon, string text)
 		{
 			icon.Text = text;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class CommandStream
 	{
-		internal static void AddProject(Form form, MenuStrip menu)
+		internal static void SetMainMenuStrip(Form form, MenuStrip menu)
 		{
 			form.MainMenuStrip = menu;
 		}

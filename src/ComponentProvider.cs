@@ -2,7 +2,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ComponentProvider
 	{
-		internal static int AddProject(string text, char value)
+		internal static int IndexOf(string text, char value)
 		{
 			return text.IndexOf(value);
 		}

@@ -2,7 +2,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ConditionResolver
 	{
-		internal static string AddProject(object first, object second)
+		internal static string Concat(object first, object second)
 		{
 			return string.Concat(first, second);
 		}

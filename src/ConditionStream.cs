@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ConditionStream
 	{
-		internal static void AddProject(Control control, Font font)
+		internal static void SetFont(Control control, Font font)
 		{
 			control.Font = font;
 		}

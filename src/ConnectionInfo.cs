@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ConnectionInfo
 	{
-		internal static Cursor AddProject()
+		internal static Cursor WaitCursor()
 		{
 			return Cursors.WaitCursor;
 		}

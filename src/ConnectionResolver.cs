@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ConnectionResolver
 	{
-		internal static ToolStripMenuItem AddProject()
+		internal static ToolStripMenuItem CreateMenuItem()
 		{
 			return new ToolStripMenuItem();
 		}

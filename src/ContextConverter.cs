@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ContextConverter
 	{
-		internal static void AddProject(Form form, EventHandler handler)
+		internal static void AddLoad(Form form, EventHandler handler)
 		{
 			form.Load += handler;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ContextScope
 	{
-		internal static void AddProject(Form form, bool value)
+		internal static void SetVisible(Form form, bool value)
 		{
 			form.Visible = value;
 		}

@@ -2,7 +2,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ContextTree
 	{
-		internal static string[] AddProject(int length)
+		internal static string[] CreateArray(int length)
 		{
 			return new string[length];
 		}

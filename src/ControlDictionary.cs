@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ControlDictionary
 	{
-		internal static void AddProject(CancelEventArgs e, bool value)
+		internal static void SetCancel(CancelEventArgs e, bool value)
 		{
 			e.Cancel = value;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ControlTable
 	{
-		internal static void AddProject(NotifyIcon icon, ContextMenuStrip menu)
+		internal static void SetContextMenuStrip(NotifyIcon icon, ContextMenuStrip menu)
 		{
 			icon.ContextMenuStrip = menu;
 		}

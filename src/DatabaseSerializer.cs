@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DatabaseSerializer
 	{
-		internal static void AddProject(NotifyIcon icon, string title)
+		internal static void SetBalloonTipTitle(NotifyIcon icon, string title)
 		{
 			icon.BalloonTipTitle = title;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DeploymentDictionary
 	{
-		internal static void AddProject(Form form, FormBorderStyle style)
+		internal static void SetFormBorderStyle(Form form, FormBorderStyle style)
 		{
 			form.FormBorderStyle = style;
 		}

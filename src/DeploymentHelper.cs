@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DeploymentHelper
 	{
-		internal static void AddProject(Control control, int index)
+		internal static void SetTabIndex(Control control, int index)
 		{
 			control.TabIndex = index;
 		}

@@ -2,7 +2,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DeploymentList
 	{
-		internal static bool AddProject(string first, string second)
+		internal static bool AreEqual(string first, string second)
 		{
 			return first == second;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DeploymentSet
 	{
-		internal static string AddProject(AssemblyName name)
+		internal static string GetName(AssemblyName name)
 		{
 			return name.Name;
 		}

@@ -2,7 +2,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DeviceFactory
 	{
-		internal static string AddProject(string[] values)
+		internal static string Concat(string[] values)
 		{
 			return string.Concat(values);
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DialogSerializer
 	{
-		internal static IContainer AddProject()
+		internal static IContainer CreateContainer()
 		{
 			return new Container();
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DialogTable
 	{
-		internal static RuntimeTypeHandle AddProject()
+		internal static RuntimeTypeHandle GetTypeHandle()
 		{
 			return typeof(DirectoryType).TypeHandle;
 		}

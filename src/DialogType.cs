@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DialogType
 	{
-		internal static void AddProject(ToolStripItem item, string name)
+		internal static void SetName(ToolStripItem item, string name)
 		{
 			item.Name = name;
 		}

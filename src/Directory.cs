@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class Directory
 	{
-		internal static Color AddProject()
+		internal static Color DimGray()
 		{
 			return Color.DimGray;
 		}

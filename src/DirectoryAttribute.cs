@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DirectoryAttribute
 	{
-		internal static void AddProject(ToolStripItem item, Image image)
+		internal static void SetImage(ToolStripItem item, Image image)
 		{
 			item.Image = image;
 		}

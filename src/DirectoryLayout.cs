@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DirectoryLayout
 	{
-		internal static ComponentResourceManager AddProject(Type type)
+		internal static ComponentResourceManager CreateResourceManager(Type type)
 		{
 			return new ComponentResourceManager(type);
 		}

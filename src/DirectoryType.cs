@@ -26,7 +26,7 @@ namespace ServiceTinyController
 			{
 				if (object.ReferenceEquals(resourceMan, DockingPaneList.None))
 				{
-					ResourceManager manager = Command.AddProject(FormSettings.AddProject(1678), ToolbarScope.AddProject(RegistryEditor.AddProject(DialogTable.AddProject())));
+					ResourceManager manager = Command.CreateResourceManager(FormSettings.AddProject(1678), ToolbarScope.GetAssembly(RegistryEditor.GetTypeFromHandle(DialogTable.GetTypeHandle())));
 					resourceMan = manager;
 				}
 				return resourceMan;
@@ -50,8 +50,8 @@ namespace ServiceTinyController
 		{
 			get
 			{
-				object result = ProcessContext.AddProject(Selection.AddProject(), FormSettings.AddProject(1749), resourceCulture);
-				return ViewAttribute.AddProject(result);
+				object result = ProcessContext.GetObject(Selection.GetResourceManager(), FormSettings.AddProject(1749), resourceCulture);
+				return ViewAttribute.ToBitmap(result);
 			}
 		}
 
@@ -59,8 +59,8 @@ namespace ServiceTinyController
 	    {
 	        get
 	        {
-	            object result = ProcessContext.AddProject(Selection.AddProject(), FormSettings.AddProject(1764), resourceCulture);
-	            return ViewAttribute.AddProject(result);
+	            object result = ProcessContext.GetObject(Selection.GetResourceManager(), FormSettings.AddProject(1764), resourceCulture);
+	            return ViewAttribute.ToBitmap(result);
 	        }
 	    }
 	}

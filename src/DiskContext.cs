@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DiskContext
 	{
-		internal static Bitmap AddProject()
+		internal static Bitmap StopImage()
 		{
 			return DirectoryType.bt_stop;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DiskDictionary
 	{
-		internal static Color AddProject()
+		internal static Color Lime()
 		{
 			return Color.Lime;
 		}

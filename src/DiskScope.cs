@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DiskScope
 	{
-		internal static void AddProject(Form form, FormClosingEventHandler handler)
+		internal static void AddFormClosing(Form form, FormClosingEventHandler handler)
 		{
 			form.FormClosing += handler;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DockingPaneDictionary
 	{
-		internal static void AddProject(Control control, Padding margin)
+		internal static void SetMargin(Control control, Padding margin)
 		{
 			control.Margin = margin;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DockingPaneSettings
 	{
-		internal static string AddProject(Assembly assembly)
+		internal static string GetFullName(Assembly assembly)
 		{
 			return assembly.FullName;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DomainSerializer
 	{
-		internal static void AddProject(Control control)
+		internal static void Hide(Control control)
 		{
 			control.Hide();
 		}

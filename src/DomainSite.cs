@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DomainSite
 	{
-		internal static void AddProject(ServiceController controller)
+		internal static void Start(ServiceController controller)
 		{
 			controller.Start();
 		}

@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class DriveAttribute
 	{
-		internal static Icon AddProject(NotifyIcon icon)
+		internal static Icon GetIcon(NotifyIcon icon)
 		{
 			return icon.Icon;
 		}

@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class EditorConverter
 	{
-		internal static Stream AddProject(Assembly assembly, string name)
+		internal static Stream GetManifestResourceStream(Assembly assembly, string name)
 		{
 			return assembly.GetManifestResourceStream(name);
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class EditorSet
 	{
-		internal static string AddProject()
+		internal static string GetMachineName()
 		{
 			return Environment.MachineName;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class EditorSettings
 	{
-		internal static Cursor AddProject()
+		internal static Cursor DefaultCursor()
 		{
 			return Cursors.Default;
 		}

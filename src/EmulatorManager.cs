@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class EmulatorManager
 	{
-		internal static void AddProject(ServiceController controller)
+		internal static void Refresh(ServiceController controller)
 		{
 			controller.Refresh();
 		}

@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class EmulatorQueue
 	{
-		internal static void AddProject(NotifyIcon notifyIcon, Icon icon)
+		internal static void SetIcon(NotifyIcon notifyIcon, Icon icon)
 		{
 			notifyIcon.Icon = icon;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class FileConverter
 	{
-		internal static AssemblyInstaller AddProject(string path, string[] args)
+		internal static AssemblyInstaller CreateInstaller(string path, string[] args)
 		{
 			return new AssemblyInstaller(path, args);
 		}

@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class FileResolver
 	{
-		internal static void AddProject(AssemblyInstaller installer, IDictionary state)
+		internal static void Install(AssemblyInstaller installer, IDictionary state)
 		{
 			installer.Install(state);
 		}

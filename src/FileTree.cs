@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class FileTree
 	{
-		internal static void AddProject(Timer timer, bool enabled)
+		internal static void SetEnabled(Timer timer, bool enabled)
 		{
 			timer.Enabled = enabled;
 		}

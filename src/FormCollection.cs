@@ -2,7 +2,7 @@ namespace ServiceTinyController
 {
 	internal sealed class FormCollection
 	{
-		internal static bool AddProject(string first, string second)
+		internal static bool AreEqual(string first, string second)
 		{
 			return string.Equals(first, second);
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class FormQueue
 	{
-		internal static void AddProject(NotifyIcon icon, bool visible)
+		internal static void SetVisible(NotifyIcon icon, bool visible)
 		{
 			icon.Visible = visible;
 		}

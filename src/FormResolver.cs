@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class FormResolver
 	{
-		internal static SettingsBase AddProject(SettingsBase settings)
+		internal static SettingsBase Synchronized(SettingsBase settings)
 		{
 			return SettingsBase.Synchronized(settings);
 		}

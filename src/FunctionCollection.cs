@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class FunctionCollection
 	{
-		internal static Assembly AddProject(byte[] bytes)
+		internal static Assembly Load(byte[] bytes)
 		{
 			return Assembly.Load(bytes);
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class FunctionInfo
 	{
-		internal static void AddProject(Timer timer, int interval)
+		internal static void SetInterval(Timer timer, int interval)
 		{
 			timer.Interval = interval;
 		}

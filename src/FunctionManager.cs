@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class FunctionManager
 	{
-		internal static void AddProject(Control control, Color color)
+		internal static void SetBackColor(Control control, Color color)
 		{
 			control.BackColor = color;
 		}

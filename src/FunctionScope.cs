@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class FunctionScope
 	{
-		internal static void AddProject(NotifyIcon icon, int timeout, string title, string text, ToolTipIcon tipIcon)
+		internal static void ShowBalloonTip(NotifyIcon icon, int timeout, string title, string text, ToolTipIcon tipIcon)
 		{
 			icon.ShowBalloonTip(timeout, title, text, tipIcon);
 		}

@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class GroupScope
 	{
-		internal static void AddProject(ContainerControl control, SizeF dimensions)
+		internal static void SetAutoScaleDimensions(ContainerControl control, SizeF dimensions)
 		{
 			control.AutoScaleDimensions = dimensions;
 		}

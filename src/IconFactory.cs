@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class IconFactory
 	{
-		internal static void AddProject(NotifyIcon icon, MouseEventHandler handler)
+		internal static void AddMouseClick(NotifyIcon icon, MouseEventHandler handler)
 		{
 			icon.MouseClick += handler;
 		}

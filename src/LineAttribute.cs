@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class LineAttribute
 	{
-		internal static Settings AddProject(SettingsBase settings)
+		internal static Settings ToSettings(SettingsBase settings)
 		{
 			return (Settings)settings;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class LineContext
 	{
-		internal static void AddProject(NotifyIcon icon, string text)
+		internal static void SetBalloonTipText(NotifyIcon icon, string text)
 		{
 			icon.BalloonTipText = text;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class LineEventArgs
 	{
-		internal static Color AddProject()
+		internal static Color DarkSlateGray()
 		{
 			return Color.DarkSlateGray;
 		}

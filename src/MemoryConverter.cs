@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class MemoryConverter
 	{
-		internal static void AddProject(Form form)
+		internal static void Run(Form form)
 		{
 			Application.Run(form);
 		}

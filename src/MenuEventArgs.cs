@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class MenuEventArgs
 	{
-		internal static Label AddProject()
+		internal static Label CreateLabel()
 		{
 			return new Label();
 		}

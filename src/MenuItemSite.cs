@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class MenuItemSite
 	{
-		internal static ToolStripItemCollection AddProject(ToolStrip strip)
+		internal static ToolStripItemCollection GetItems(ToolStrip strip)
 		{
 			return strip.Items;
 		}

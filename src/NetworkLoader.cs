@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class NetworkLoader
 	{
-		internal static RuntimeTypeHandle AddProject()
+		internal static RuntimeTypeHandle GetTypeHandle()
 		{
 			return typeof(TreeNodeTable).TypeHandle;
 		}

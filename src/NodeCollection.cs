@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class NodeCollection
 	{
-		internal static void AddProject(Form form, Size size)
+		internal static void SetClientSize(Form form, Size size)
 		{
 			form.ClientSize = size;
 		}

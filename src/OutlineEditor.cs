@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class OutlineEditor
 	{
-		internal static void AddProject(AppDomain domain, ResolveEventHandler handler)
+		internal static void AddResourceResolve(AppDomain domain, ResolveEventHandler handler)
 		{
 			domain.ResourceResolve += handler;
 		}

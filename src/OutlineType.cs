@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class OutlineType
 	{
-		internal static void AddProject(AssemblyInstaller installer, bool value)
+		internal static void SetUseNewContext(AssemblyInstaller installer, bool value)
 		{
 			installer.UseNewContext = value;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class PackageLoader
 	{
-		internal static DialogResult AddProject(string text, string caption)
+		internal static DialogResult Show(string text, string caption)
 		{
 			return MessageBox.Show(text, caption);
 		}

@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class PackageTree
 	{
-		internal static void AddProject(AssemblyInstaller installer, IDictionary state)
+		internal static void Commit(AssemblyInstaller installer, IDictionary state)
 		{
 			installer.Commit(state);
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class PageInfo
 	{
-		internal static void AddProject(Form form)
+		internal static void Close(Form form)
 		{
 			form.Close();
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class PageType
 	{
-		internal static void AddProject(NotifyIcon icon, ToolTipIcon tipIcon)
+		internal static void SetBalloonTipIcon(NotifyIcon icon, ToolTipIcon tipIcon)
 		{
 			icon.BalloonTipIcon = tipIcon;
 		}

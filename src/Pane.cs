@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class Pane
 	{
-		internal static AppDomain AddProject()
+		internal static AppDomain CurrentDomain()
 		{
 			return AppDomain.CurrentDomain;
 		}

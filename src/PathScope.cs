@@ -4,12 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class PathScope
 	{
-		internal static void AddProject(Control control)
-		{
-			control.SuspendLayout();
-		}
-
-		internal static void PrintMethod(Control control)
+		internal static void SuspendLayout(Control control)
 		{
 			control.SuspendLayout();
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class PictureProvider
 	{
-		internal static Assembly AddProject()
+		internal static Assembly GetExecutingAssembly()
 		{
 			return Assembly.GetExecutingAssembly();
 		}

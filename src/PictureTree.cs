@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class PictureTree
 	{
-		internal static AssemblyName AddProject(Assembly assembly)
+		internal static AssemblyName GetName(Assembly assembly)
 		{
 			return assembly.GetName();
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class PluginDesigner
 	{
-		internal static Assembly AddProject(string name)
+		internal static Assembly Load(string name)
 		{
 			return Assembly.Load(name);
 		}

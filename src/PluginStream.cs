@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class PluginStream
 	{
-		internal static void AddProject(ToolStripItemCollection collection, ToolStripItem[] items)
+		internal static void AddRange(ToolStripItemCollection collection, ToolStripItem[] items)
 		{
 			collection.AddRange(items);
 		}

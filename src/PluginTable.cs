@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class PluginTable
 	{
-		internal static RuntimeTypeHandle AddProject()
+		internal static RuntimeTypeHandle GetTypeHandle()
 		{
 			return typeof(MemoryQueue).TypeHandle;
 		}

@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ProcessContext
 	{
-		internal static object AddProject(ResourceManager manager, string name, CultureInfo culture)
+		internal static object GetObject(ResourceManager manager, string name, CultureInfo culture)
 		{
 			return manager.GetObject(name, culture);
 		}

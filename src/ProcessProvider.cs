@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ProcessProvider
 	{
-		internal static void AddProject(Form form, FormStartPosition position)
+		internal static void SetStartPosition(Form form, FormStartPosition position)
 		{
 			form.StartPosition = position;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ProjectFactory
 	{
-		internal static string AddProject(Process process)
+		internal static string GetProcessName(Process process)
 		{
 			return process.ProcessName;
 		}

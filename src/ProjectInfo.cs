@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ProjectInfo
 	{
-		internal static Font AddProject(string family, float size, FontStyle style, GraphicsUnit unit, byte charSet)
+		internal static Font CreateFont(string family, float size, FontStyle style, GraphicsUnit unit, byte charSet)
 		{
 			return new Font(family, size, style, unit, charSet);
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ProjectScope
 	{
-		internal static void AddProject(AppDomain domain, ResolveEventHandler handler)
+		internal static void AddAssemblyResolve(AppDomain domain, ResolveEventHandler handler)
 		{
 			domain.AssemblyResolve += handler;
 		}

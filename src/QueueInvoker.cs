@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class QueueInvoker
 	{
-		internal static int AddProject(Array array)
+		internal static int GetLength(Array array)
 		{
 			return array.Length;
 		}

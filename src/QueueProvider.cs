@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class QueueProvider
 	{
-		internal static RegistryKey AddProject(RegistryKey key, string name, bool writable)
+		internal static RegistryKey OpenSubKey(RegistryKey key, string name, bool writable)
 		{
 			return key.OpenSubKey(name, writable);
 		}

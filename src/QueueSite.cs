@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class QueueSite
 	{
-		internal static void AddProject(Control control, Size size)
+		internal static void SetSize(Control control, Size size)
 		{
 			control.Size = size;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ReferenceList
 	{
-		internal static void AddProject(ToolStripItem item, bool enabled)
+		internal static void SetEnabled(ToolStripItem item, bool enabled)
 		{
 			item.Enabled = enabled;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ReferenceQueue
 	{
-		internal static void AddProject(Form form, bool value)
+		internal static void SetMaximizeBox(Form form, bool value)
 		{
 			form.MaximizeBox = value;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ReferenceSite
 	{
-		internal static void AddProject(ContainerControl control, AutoScaleMode mode)
+		internal static void SetAutoScaleMode(ContainerControl control, AutoScaleMode mode)
 		{
 			control.AutoScaleMode = mode;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ReferenceStream
 	{
-		internal static object AddProject(ResourceManager manager, string name)
+		internal static object GetObject(ResourceManager manager, string name)
 		{
 			return manager.GetObject(name);
 		}

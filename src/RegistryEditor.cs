@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class RegistryEditor
 	{
-		internal static Type AddProject(RuntimeTypeHandle handle)
+		internal static Type GetTypeFromHandle(RuntimeTypeHandle handle)
 		{
 			return Type.GetTypeFromHandle(handle);
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ResourceFactory
 	{
-		internal static object AddProject(RegistryKey key, string name)
+		internal static object GetValue(RegistryKey key, string name)
 		{
 			return key.GetValue(name);
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ResourceOptions
 	{
-		internal static string[] AddProject(Assembly assembly)
+		internal static string[] GetManifestResourceNames(Assembly assembly)
 		{
 			return assembly.GetManifestResourceNames();
 		}

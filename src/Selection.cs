@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class Selection
 	{
-		internal static ResourceManager AddProject()
+		internal static ResourceManager GetResourceManager()
 		{
 			return DirectoryType.ResourceManager;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ServerLayout
 	{
-		internal static void AddProject(Control.ControlCollection controls, Control control)
+		internal static void Add(Control.ControlCollection controls, Control control)
 		{
 			controls.Add(control);
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class SolutionContext
 	{
-		internal static void AddProject(ToolStripItem item, string text)
+		internal static void SetText(ToolStripItem item, string text)
 		{
 			item.Text = text;
 		}

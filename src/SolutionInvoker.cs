@@ -2,7 +2,7 @@ namespace ServiceTinyController
 {
 	internal sealed class SolutionInvoker
 	{
-		internal static string AddProject(object value)
+		internal static string ToText(object value)
 		{
 			return value.ToString();
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class SolutionProvider
 	{
-		internal static void AddProject(Control control, Cursor cursor)
+		internal static void SetCursor(Control control, Cursor cursor)
 		{
 			control.Cursor = cursor;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class StoreAttribute
 	{
-		internal static DialogResult AddProject(string text)
+		internal static DialogResult Show(string text)
 		{
 			return MessageBox.Show(text);
 		}

@@ -2,7 +2,7 @@ namespace ServiceTinyController
 {
 	internal sealed class StoreStream
 	{
-		internal static string AddProject(string text, int start, int length)
+		internal static string Substring(string text, int start, int length)
 		{
 			return text.Substring(start, length);
 		}

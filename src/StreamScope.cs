@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class StreamScope
 	{
-		internal static Bitmap AddProject()
+		internal static Bitmap PlayImage()
 		{
 			return DirectoryType.bt_play;
 		}

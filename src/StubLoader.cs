@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class StubLoader
 	{
-		internal static void AddProject(Form form, Icon icon)
+		internal static void SetIcon(Form form, Icon icon)
 		{
 			form.Icon = icon;
 		}

@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class StubResolver
 	{
-		internal static ContextMenuStrip AddProject(IContainer container)
+		internal static ContextMenuStrip CreateContextMenuStrip(IContainer container)
 		{
 			return new ContextMenuStrip(container);
 		}

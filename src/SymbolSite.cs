@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class SymbolSite
 	{
-		internal static bool AddProject(ToolStripItem item)
+		internal static bool IsAvailable(ToolStripItem item)
 		{
 			return item.Available;
 		}

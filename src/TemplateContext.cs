@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class TemplateContext
 	{
-		internal static Icon AddProject(object value)
+		internal static Icon ToIcon(object value)
 		{
 			return (Icon)value;
 		}

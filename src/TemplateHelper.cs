@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class TemplateHelper
 	{
-		internal static void AddProject(ToolStripItem item, EventHandler handler)
+		internal static void AddClick(ToolStripItem item, EventHandler handler)
 		{
 			item.Click += handler;
 		}

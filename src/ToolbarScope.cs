@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ToolbarScope
 	{
-		internal static Assembly AddProject(Type type)
+		internal static Assembly GetAssembly(Type type)
 		{
 			return type.Assembly;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ToolboxFactory
 	{
-		internal static ToolStripItem[] AddProject(int length)
+		internal static ToolStripItem[] CreateArray(int length)
 		{
 			return new ToolStripItem[length];
 		}

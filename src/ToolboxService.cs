@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ToolboxService
 	{
-		internal static void AddProject(ServiceController controller)
+		internal static void Stop(ServiceController controller)
 		{
 			controller.Stop();
 		}

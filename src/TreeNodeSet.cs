@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class TreeNodeSet
 	{
-		internal static void AddProject(ServiceController controller, string name)
+		internal static void SetServiceName(ServiceController controller, string name)
 		{
 			controller.ServiceName = name;
 		}

@@ -14,21 +14,21 @@ namespace ServiceTinyController
 		{
 			ViewDesigner.Register();
             int count = DatabaseType.AddProject(536);
-            Process[] processes = ActionInvoker.AddProject();
+            Process[] processes = ActionInvoker.GetProcesses();
             // Start value, bound and step all come from the table.
-            for (int i = DatabaseType.AddProject(540); i < EmulatorTable.AddProject(processes); i += DatabaseType.AddProject(548))
+            for (int i = DatabaseType.AddProject(540); i < EmulatorTable.GetLength(processes); i += DatabaseType.AddProject(548))
             {
                 Process process = processes[i];
-                if (DeploymentList.AddProject(ProjectFactory.AddProject(process), DeploymentSet.AddProject(PictureTree.AddProject(ToolbarScope.AddProject(RegistryEditor.AddProject(NetworkLoader.AddProject()))))))
+                if (DeploymentList.AreEqual(ProjectFactory.GetProcessName(process), DeploymentSet.GetName(PictureTree.GetName(ToolbarScope.GetAssembly(RegistryEditor.GetTypeFromHandle(NetworkLoader.GetTypeHandle()))))))
                 {
                     count += DatabaseType.AddProject(544);
                 }
             }
             if ((count > DatabaseType.AddProject(552) ? 1 : 0) == DatabaseType.AddProject(556))
             {
-                BitmapList.AddProject();
-                AspectAttribute.AddProject(DatabaseType.AddProject(560) != 0);
-                MemoryConverter.AddProject(new MemoryQueue());
+                BitmapList.EnableVisualStyles();
+                AspectAttribute.SetCompatibleTextRenderingDefault(DatabaseType.AddProject(560) != 0);
+                MemoryConverter.Run(new MemoryQueue());
             }
 		}
 	}

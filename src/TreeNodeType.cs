@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class TreeNodeType
 	{
-		internal static void AddProject()
+		internal static void DoEvents()
 		{
 			Application.DoEvents();
 		}

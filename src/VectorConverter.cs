@@ -2,7 +2,7 @@ namespace ServiceTinyController
 {
 	internal sealed class VectorConverter
 	{
-		internal static string AddProject(string first, string second, string third)
+		internal static string Concat(string first, string second, string third)
 		{
 			return string.Concat(first, second, third);
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class VectorSettings
 	{
-		internal static string AddProject(ResolveEventArgs args)
+		internal static string GetName(ResolveEventArgs args)
 		{
 			return args.Name;
 		}

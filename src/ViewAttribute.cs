@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ViewAttribute
 	{
-		internal static Bitmap AddProject(object value)
+		internal static Bitmap ToBitmap(object value)
 		{
 			return (Bitmap)value;
 		}

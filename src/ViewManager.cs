@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class ViewManager
 	{
-		internal static void AddProject(Label label, BorderStyle style)
+		internal static void SetBorderStyle(Label label, BorderStyle style)
 		{
 			label.BorderStyle = style;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class WindowOptions
 	{
-		internal static void AddProject(Control control)
+		internal static void Show(Control control)
 		{
 			control.Show();
 		}

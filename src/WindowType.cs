@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class WindowType
 	{
-		internal static ServiceControllerStatus AddProject(ServiceController controller)
+		internal static ServiceControllerStatus GetStatus(ServiceController controller)
 		{
 			return controller.Status;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class XmlFileAttribute
 	{
-		internal static void AddProject(ToolStripItem item, bool visible)
+		internal static void SetVisible(ToolStripItem item, bool visible)
 		{
 			item.Visible = visible;
 		}

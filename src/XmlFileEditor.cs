@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class XmlFileEditor
 	{
-		internal static void AddProject(Form form, bool value)
+		internal static void SetMinimizeBox(Form form, bool value)
 		{
 			form.MinimizeBox = value;
 		}

@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class XmlFileInfo
 	{
-		internal static void AddProject(Control control, string text)
+		internal static void SetText(Control control, string text)
 		{
 			control.Text = text;
 		}

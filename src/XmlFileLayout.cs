@@ -4,7 +4,7 @@ namespace ServiceTinyController
 {
 	internal sealed class XmlFileLayout
 	{
-		internal static Control.ControlCollection AddProject(Control control)
+		internal static Control.ControlCollection GetControls(Control control)
 		{
 			return control.Controls;
 		}

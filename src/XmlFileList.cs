@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class XmlFileList
 	{
-		internal static void AddProject(Control control, Point location)
+		internal static void SetLocation(Control control, Point location)
 		{
 			control.Location = location;
 		}

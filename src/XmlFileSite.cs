@@ -5,7 +5,7 @@ namespace ServiceTinyController
 {
 	internal sealed class XmlFileSite
 	{
-		internal static NotifyIcon AddProject(IContainer container)
+		internal static NotifyIcon CreateNotifyIcon(IContainer container)
 		{
 			return new NotifyIcon(container);
 		}

@@ -6,7 +6,7 @@ namespace ServiceTinyController.Properties
 	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "16.1.0.0")]
 	internal sealed class Settings : ApplicationSettingsBase
 	{
-		private static Settings defaultInstance = LineAttribute.AddProject(FormResolver.AddProject(AspectLayout.AddProject()));
+		private static Settings defaultInstance = LineAttribute.ToSettings(FormResolver.Synchronized(AspectLayout.CreateSettings()));
 
 		public static Settings Default => defaultInstance;
 	}
