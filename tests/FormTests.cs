@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.ServiceProcess;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -69,7 +70,7 @@ namespace ServiceTinyController.Tests
 		[Fact]
 		public void LoadShowsRunningServiceOn()
 		{
-			SetStatus(4);
+			SetStatus(ServiceControllerStatus.Running);
 			Call("LoadForm", EventArgs.Empty);
 			Assert.Same(Field<NotifyIcon>("stateIconOn").Icon, Field<NotifyIcon>("trayIcon").Icon);
 		}
@@ -77,12 +78,12 @@ namespace ServiceTinyController.Tests
 		[Fact]
 		public void PollFollowsTheState()
 		{
-			SetStatus(4);
+			SetStatus(ServiceControllerStatus.Running);
 			Poll();
 			Assert.Equal("Running", Field<Label>("statusLabel").Text);
 			Assert.Same(Field<NotifyIcon>("stateIconOn").Icon, Field<NotifyIcon>("trayIcon").Icon);
 			AssertItems(started: true);
-			SetStatus(1);
+			SetStatus(ServiceControllerStatus.Stopped);
 			Poll();
 			Assert.Equal("Stopped", Field<Label>("statusLabel").Text);
 			Assert.Same(Field<NotifyIcon>("stateIconOff").Icon, Field<NotifyIcon>("trayIcon").Icon);
@@ -102,10 +103,10 @@ namespace ServiceTinyController.Tests
 		{
 			foreach (string item in new[] { "startMenuItem", "startItem" })
 			{
-				SetStatus(1);
+				SetStatus(ServiceControllerStatus.Stopped);
 				Poll();
 				Field<ToolStripItem>(item).PerformClick();
-				Assert.Equal(4, Status());
+				Assert.Equal(ServiceControllerStatus.Running, Status());
 			}
 		}
 
@@ -114,10 +115,10 @@ namespace ServiceTinyController.Tests
 		{
 			foreach (string item in new[] { "stopMenuItem", "stopItem" })
 			{
-				SetStatus(4);
+				SetStatus(ServiceControllerStatus.Running);
 				Poll();
 				Field<ToolStripItem>(item).PerformClick();
-				Assert.Equal(1, Status());
+				Assert.Equal(ServiceControllerStatus.Stopped, Status());
 			}
 		}
 
@@ -203,19 +204,19 @@ namespace ServiceTinyController.Tests
 			return (T)typeof(MemoryQueue).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 		}
 
-		private static void SetStatus(int status)
+		private static void SetStatus(ServiceControllerStatus status)
 		{
 			using (RegistryKey key = Registry.LocalMachine.CreateSubKey(ServiceKey))
 			{
-				key.SetValue("Status", status);
+				key.SetValue("Status", (int)status);
 			}
 		}
 
-		private static int Status()
+		private static ServiceControllerStatus Status()
 		{
 			using (RegistryKey key = Registry.LocalMachine.OpenSubKey(ServiceKey))
 			{
-				return (int)key.GetValue("Status");
+				return (ServiceControllerStatus)(int)key.GetValue("Status");
 			}
 		}
 	}
